@@ -228,7 +228,7 @@ namespace UnityEngine
             s_destroyQueue.Clear();
         }
 
-        // For tests: destroys every object, clears the clock and forgets the loaded prefs.
+        // For tests: destroys every object, clears the clock, forgets the loaded prefs and assets.
         public static void Reset()
         {
             DestroyAll();
@@ -238,6 +238,7 @@ namespace UnityEngine
             s_quit = false;
             Time.Reset();
             PlayerPrefs.Forget();
+            Resources.Forget();
         }
     }
 }

@@ -137,7 +137,7 @@ namespace UnityEngine
             c.m_gameObject = this;
             m_components.Add(c);
             MonoBehaviour mb = c as MonoBehaviour;
-            if (!ReferenceEquals(mb, null))
+            if (!ReferenceEquals(mb, null) && !m_isAsset)
             {
                 EngineLoop.Register(mb);
                 if (activeInHierarchy)
