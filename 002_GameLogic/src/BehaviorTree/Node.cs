@@ -247,7 +247,7 @@ namespace BehaviorTree
     /// </summary>
     public class NonePrioritySelector : PrioritySelector
     {
-        private NonePrioritySelector ( Precondition pred = null, string name = null, params Node[] children )
+        public NonePrioritySelector ( Precondition pred = null, string name = null, params Node[] children )
             : base ( pred, name, children )
         {
         }
@@ -597,6 +597,7 @@ namespace BehaviorTree
                     }
                     return RunningStatus.Finish;
                 }
+                return RunningStatus.Executing;
             }
 
             return RunningStatus.Finish;

@@ -42,7 +42,7 @@ namespace BehaviorTree
     {
         private PC m_lhs;
         private PC m_rhs;
-        private PreconditionAND ( PC lhs, PC rhs ) { m_lhs = lhs; m_rhs = rhs; }
+        public PreconditionAND ( PC lhs, PC rhs ) { m_lhs = lhs; m_rhs = rhs; }
         /// <summary>
         /// Short-circuits, so the right side is not evaluated when the left is false.
         /// </summary>
@@ -53,7 +53,7 @@ namespace BehaviorTree
     {
         private PC m_lhs;
         private PC m_rhs;
-        private PreconditionOR ( PC lhs, PC rhs ) { m_lhs = lhs; m_rhs = rhs; }
+        public PreconditionOR ( PC lhs, PC rhs ) { m_lhs = lhs; m_rhs = rhs; }
         /// <summary>
         /// Short-circuits, so the right side is not evaluated when the left is true.
         /// </summary>
@@ -64,7 +64,7 @@ namespace BehaviorTree
     {
         private PC m_lhs;
         private PC m_rhs;
-        private PreconditionXOR ( PC lhs, PC rhs ) { m_lhs = lhs; m_rhs = rhs; }
+        public PreconditionXOR ( PC lhs, PC rhs ) { m_lhs = lhs; m_rhs = rhs; }
         /// <summary>
         /// Both sides are always evaluated.
         /// </summary>

@@ -7,6 +7,10 @@ namespace GameLogic
 
     public partial class ErrorDesc
     {
+        private static ErrorCodeDescTable errorDescErrorCode_CHS = new ErrorCodeDescTable();
+        private static ErrorCodeDescTable errorDescErrorCode_CHT = new ErrorCodeDescTable();
+        private static ErrorCodeDescTable errorDescErrorCode_KOR = new ErrorCodeDescTable();
+
         public class Desc
         {
             public string text;
@@ -25,8 +29,9 @@ namespace GameLogic
 
         /// <summary>
         /// Values are powers of two, so they can be combined as bit flags; Default is zero and sets
-        /// no flag.
+        /// no flag. Popup is another name for Msgbox and Error for Fatal; ALL sets every flag.
         /// </summary>
+        [System.Flags]
         public enum DescType
         {
             Default = 0,
@@ -35,6 +40,11 @@ namespace GameLogic
             Chat = 4,
             Msgbox = 8,
             Fatal = 16,
+            HeadTips = 32,
+            Debug = 64,
+            Popup = Msgbox,
+            Error = Fatal,
+            ALL = Tips | Hide | Chat | Msgbox | Fatal | HeadTips | Debug,
         }
     }
 }

@@ -1163,10 +1163,10 @@ namespace GameLogic
             // "d" is used only in the quiz entries. This text begins with a literal "@," that is
             // shown as written.
             errorDescErrorCode_KOR.Add(ErrorCode.CnTextAnswerPlayResult,				new Desc("@,{0}번 문제,{1} 선택", "d,s", DescType.Chat));
-            // Gold and experience fill {0} and {1} as "d" values. The 3x and 2x multipliers in
+            // Experience fills {0} and gold {1}, as "d" values. The 3x and 2x multipliers in
             // these texts are fixed wording.
-            errorDescErrorCode_KOR.Add(ErrorCode.CnTextAnswerRewardFirst,				new Desc("이번 \"행운의 퀴즈\"에서 퀴즈왕이 되신 것을 축하합니다! 3배의 보상과  추가 경험치를 받으실 수 있습니다! 골드: {0},경험치: {1}", "d,d", DescType.Chat));
-            errorDescErrorCode_KOR.Add(ErrorCode.CnTextAnswerRewardLucky,				new Desc("@이번 \"행운의 퀴즈\"에서 행운의 유저로 당첨 되셨습니다! 축하합니다! 2배의 보상과  추가 경험치를 받으실 수 있습니다!  골드: {0},경험치: {1}", "d,d", DescType.Chat));
+            errorDescErrorCode_KOR.Add(ErrorCode.CnTextAnswerRewardFirst,				new Desc("이번 \"행운의 퀴즈\"에서 퀴즈왕이 되신 것을 축하합니다! 3배의 보상과  추가 경험치를 받으실 수 있습니다! 골드: {1},경험치: {0}", "d,d", DescType.Chat));
+            errorDescErrorCode_KOR.Add(ErrorCode.CnTextAnswerRewardLucky,				new Desc("@이번 \"행운의 퀴즈\"에서 행운의 유저로 당첨 되셨습니다! 축하합니다! 2배의 보상과  추가 경험치를 받으실 수 있습니다!  골드: {1},경험치: {0}", "d,d", DescType.Chat));
             errorDescErrorCode_KOR.Add(ErrorCode.CnTextAnswerPlayNoStart,				new Desc("행운의 퀴즈 이벤트가 종료되었습니다!!", "", DescType.Chat));
  
             errorDescErrorCode_KOR.Add(ErrorCode.CnTextWildBossDead,					new Desc("<{0}>님이 필드보스 <{1}>을(를) 처치해 대량의 보물을 획득했습니다!", "s,s", DescType.Chat));
