@@ -1,0 +1,62 @@
+namespace Network.Messages
+{
+    /// <summary>
+    /// Every message's type code, sent as the UInt16 after a frame's length. Each member has an
+    /// explicit value; each section keeps its own range so that members are added inside it.
+    /// </summary>
+    public enum MessageType : ushort
+    {
+        // ExMessage.cs (1-199)
+        MSG_GS2U_AttachBattleList = 1,
+        MSG_GS2U_InviteAttachBattle = 2,
+        MSG_U2GS_InviteAttachBattleAck = 3,
+        MSG_GS2U_NoticCd = 4,
+        MSG_GS2U_NoticSys = 5,
+        MSG_U2GS_InterJoin = 6,
+        MSG_GS2U_OpenInterAc = 7,
+        MSG_U2GS_InterIsEnter = 8,
+        MSG_GS2U_InterPlayerIncome = 9,
+        MSG_GS2U_InterLineRank = 10,
+        MSG_U2GS_RequestLineRank = 11,
+        MSG_GS2U_CrosInterRanks = 12,
+        MSG_U2GS_RequestCrosInterRanks = 13,
+        MSG_U2GS_HolidayLottery = 14,
+        MSG_GS2U_HolidayLotteryList = 15,
+        MSG_GS2U_ArenaRoleList = 16,
+        MSG_U2GS_OpenLadder1v1 = 17,
+        MSG_GS2U_LadderTargetList = 18,
+        MSG_U2GS_FreshLadderTargetList = 19,
+        MSG_U2GS_ChallengeTargetByRank = 20,
+        MSG_U2GS_ChallengeTargetByRoleID = 21,
+        MSG_U2GS_GiveUpChallenge = 22,
+        MSG_U2GS_RequestPlayerInfo = 23,
+        MSG_U2GS_RequestKingList = 24,
+        MSG_GS2U_ReturnKingList = 25,
+        MSG_U2GS_WorshipTarget = 26,
+        MSG_U2GS_RequestBattleNotes = 27,
+        MSG_GS2U_BattleNotes = 28,
+
+        // Login and world (1000-1099)
+
+        // Scene (1100-1499)
+
+        // Teams (2000-2199)
+
+        // Friends (2200-2299)
+
+        // Marriage (2300-2499)
+
+        // Cross-server arena (2500-2699)
+
+        // Capture battlefield (2700-2899)
+
+        // Crafting (2900-2999)
+
+        // Welfare and shop (3000-3199)
+
+        // HUD and skills (3200-3399)
+
+        // Screens and systems (3400-3799)
+
+    }
+}
