@@ -172,7 +172,7 @@ namespace UnityEngine
                     {
                         continue;
                     }
-                    if (f.GetCustomAttribute<NonSerializedAttribute>() != null)
+                    if (f.GetCustomAttribute<NonSerializedAttribute>() != null || !Copyable(f.FieldType))
                     {
                         continue;
                     }
@@ -184,6 +184,24 @@ namespace UnityEngine
                 s_fields[type] = list;
             }
             return list;
+        }
+
+        // Values, strings, engine objects, and arrays or lists of them; other classes keep the copy's own.
+        private static bool Copyable(Type type)
+        {
+            if (type.IsValueType || type == typeof(string) || typeof(Object).IsAssignableFrom(type))
+            {
+                return true;
+            }
+            if (type.IsArray)
+            {
+                return Copyable(type.GetElementType());
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                return Copyable(type.GetGenericArguments()[0]);
+            }
+            return false;
         }
 
         public static void Copy(Component from, Component to, Dictionary<Object, Object> map)
