@@ -1,8 +1,6 @@
 // Stand-in for the game engine's built-in components that the scripts touch (UnityEngine.Camera,
 // Animation, Collider, BoxCollider, SphereCollider): plain holders of their settings; nothing renders,
 // animates or collides, and an Animation has no clips (missing art).
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public partial class Camera : Behaviour
@@ -11,8 +9,6 @@ namespace UnityEngine
 
     public partial class Animation : Behaviour
     {
-        private readonly HashSet<string> m_clips = new HashSet<string>();
-
         public bool isPlaying
         {
             get { return false; }
@@ -21,7 +17,7 @@ namespace UnityEngine
         // Plays the named clip if the object has it; the stand-in's art has no clips, so it never does.
         public bool Play(string animation)
         {
-            return m_clips.Contains(animation);
+            return false;
         }
     }
 

@@ -51,9 +51,6 @@ namespace UnityEngine
                     case "int":
                         values[key] = int.Parse(f[2], CultureInfo.InvariantCulture);
                         break;
-                    case "float":
-                        values[key] = float.Parse(f[2], CultureInfo.InvariantCulture);
-                        break;
                     default:
                         values[key] = Unescape(f[2]);
                         break;
@@ -102,23 +99,6 @@ namespace UnityEngine
             }
         }
 
-        public static float GetFloat(string key, float defaultValue = 0f)
-        {
-            lock (s_lock)
-            {
-                object v;
-                return Values.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
-            }
-        }
-
-        public static void SetFloat(string key, float value)
-        {
-            lock (s_lock)
-            {
-                Values[key] = value;
-            }
-        }
-
         public static string GetString(string key, string defaultValue = "")
         {
             lock (s_lock)
@@ -152,14 +132,6 @@ namespace UnityEngine
             }
         }
 
-        public static void DeleteAll()
-        {
-            lock (s_lock)
-            {
-                Values.Clear();
-            }
-        }
-
         public static void Save()
         {
             lock (s_lock)
@@ -171,7 +143,7 @@ namespace UnityEngine
                 StringBuilder sb = new StringBuilder();
                 foreach (KeyValuePair<string, object> p in s_values)
                 {
-                    string type = p.Value is int ? "int" : p.Value is float ? "float" : "string";
+                    string type = p.Value is int ? "int" : "string";
                     string value = p.Value is string ? Escape((string)p.Value) : Convert.ToString(p.Value, CultureInfo.InvariantCulture);
                     sb.Append(Escape(p.Key)).Append('\t').Append(type).Append('\t').Append(value).Append('\n');
                 }
