@@ -32,7 +32,7 @@ public class Start : MonoBehaviour
                     ServicePointManager.ServerCertificateValidationCallback,
                     new RemoteCertificateValidationCallback((sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None));
 
-        ScreenLog.Log("Start Awake:{0}", Utils.GetFormatedLocalTime());
+        ScreenLog.Log("Start Awake:{0}", Common.Utils.GetFormatedLocalTime());
 
 		string documentsPath  = FileUtils.WritableAssetsPath;
 		string appVersionPath = "AppVersion3.6.1";
@@ -158,6 +158,7 @@ public class Start : MonoBehaviour
             catch (Exception ex)
             {
                 LogUploader.LogHandler("Exception", StackTraceUtility.ExtractStringFromException(ex), LogType.Exception);
+                InitClientProxy();
             }
         }
         else
