@@ -3,7 +3,6 @@ using UnityEngine;
 using System.IO;
 using Common;
 using AresResources;
-using Hotfix;
 using Ionic.Zlib;
 using Object = UnityEngine.Object;
 

@@ -134,7 +134,7 @@ public class Start : MonoBehaviour
 
                 chineseButton.buttonDelegate = delegate(GameObject go)
                 {
-                    if (Localize.SetLanguage(LanguageType.Chinese) == true)
+                    if (Localize.SetLanguage(LanguageType.CHINA) == true)
                     {
                         Database.Dataset.OnLanguageChanged();
                     }
@@ -145,7 +145,7 @@ public class Start : MonoBehaviour
 
                 englishButton.buttonDelegate = delegate(GameObject go)
                 {
-                    if (Localize.SetLanguage(LanguageType.English) == true)
+                    if (Localize.SetLanguage(LanguageType.ENGLISH) == true)
                     {
                         Database.Dataset.OnLanguageChanged();
                     }

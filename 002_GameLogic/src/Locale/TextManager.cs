@@ -2,11 +2,10 @@ using Database;
 using UnityEngine;
 using System;
 using Object = UnityEngine.Object;
-using ErrCodeEnum = GameLogic.ErrorDesc.ErrorCodeEnum;
+using ErrCodeEnum = GameLogic.ErrorCode;
 using StringIntKVDict = System.Collections.Generic.Dictionary<string, GameLogic.ErrorDesc.Desc>;
 using ErrorCodeDescTable = System.Collections.Generic.Dictionary<int, GameLogic.ErrorDesc.Desc>;
 using System.Collections.Generic;
-using Logic;
 
 namespace Locale
 {
