@@ -14,7 +14,7 @@ public class AssetsPathMapping : Singleton<AssetsPathMapping>
 
     /// <summary>
     /// Replaces both maps from a file of "asset#index" lines. Reading stops at the first empty
-    /// line, and the method always returns false.
+    /// line; returns whether the file was read.
     /// </summary>
     public bool Load(string path = "")
     {
@@ -54,6 +54,7 @@ public class AssetsPathMapping : Singleton<AssetsPathMapping>
 
                 sr.Close();
             }
+            b = true;
         }
 
         return b;
@@ -85,7 +86,7 @@ public class AssetsPathMapping : Singleton<AssetsPathMapping>
             }
             else
             {
-                ret += key;
+                ret += i + 1 != cells.Length ? key + "/" : key;
 
                 // An unmapped last segment counts as a file name, so only unmapped middle segments
                 // are logged.

@@ -84,19 +84,29 @@ public class AssetsUtils
 
     /// <summary>
     /// The bundle file name is the asset path followed by its string hash, placed under the asset
-    /// root with ".unity3d". The hash comes from string.GetHashCode, so names only match when the
-    /// runtime hashes the same way.
+    /// root with ".unity3d". The hash is the same on every run (string.GetHashCode is not).
     /// </summary>
     public static string GetFullPath(string assetPathWithExtOrResPathWithOutExt, string resPathExt = null)
     {
         if( !(assetPathWithExtOrResPathWithOutExt.StartsWith("Assets/")))
         {
             string path = "Assets/Resources/" + assetPathWithExtOrResPathWithOutExt + resPathExt;
-            return (FileUtils.GetAssetRoot() + "/" + path + path.GetHashCode() + m_extUnity3d);
+            return (FileUtils.GetAssetRoot() + "/" + path + GetStableHash(path) + m_extUnity3d);
         }
         else
         {
-            return (FileUtils.GetAssetRoot() + "/" + assetPathWithExtOrResPathWithOutExt + assetPathWithExtOrResPathWithOutExt.GetHashCode() + m_extUnity3d);
+            return (FileUtils.GetAssetRoot() + "/" + assetPathWithExtOrResPathWithOutExt + GetStableHash(assetPathWithExtOrResPathWithOutExt) + m_extUnity3d);
         }
+    }
+
+    // A hash of the path's characters that does not change between runs.
+    private static int GetStableHash(string text)
+    {
+        int hash = 17;
+        foreach (char c in text)
+        {
+            hash = unchecked(hash * 31 + c);
+        }
+        return hash;
     }
 }

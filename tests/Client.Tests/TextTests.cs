@@ -1,3 +1,5 @@
+using Database;
+using Locale;
 using Xunit;
 
 namespace Client.Tests
@@ -19,6 +21,43 @@ namespace Client.Tests
             Assert.Equal(430385, row.id);
             Assert.Equal("Power saving mode. Tap the screen to resume.", row.ENGLISH);
             Assert.Null(LocalizeString.Get(1));
+        }
+
+        [Fact]
+        public void TextDefTextFollowsTheLanguageChange()
+        {
+            try
+            {
+                Localize.SetLanguage(LanguageType.CHINA);
+                Dataset.OnLanguageChanged();
+                Assert.Equal("同意", TextManager.GetText_S(TextDef.Common_Agree));
+
+                Assert.True(Localize.SetLanguage(LanguageType.ENGLISH));
+                Dataset.OnLanguageChanged();
+                Assert.Equal("Agree", TextManager.GetText_S(TextDef.Common_Agree));
+                Assert.Equal("You already have a team. Leave it?", TextManager.GetText_S((TextDef)26529));
+            }
+            finally
+            {
+                Localize.SetLanguage(LanguageType.CHINA);
+                Dataset.OnLanguageChanged();
+            }
+        }
+
+        [Fact]
+        public void UpdateTextFollowsTheLanguage()
+        {
+            try
+            {
+                Localize.SetLanguage(LanguageType.ENGLISH);
+                Assert.Equal("OK ", UpdateText.TEXT_OK);
+                Localize.SetLanguage(LanguageType.CHINA);
+                Assert.Equal("确定", UpdateText.TEXT_OK);
+            }
+            finally
+            {
+                Localize.SetLanguage(LanguageType.CHINA);
+            }
         }
     }
 }
