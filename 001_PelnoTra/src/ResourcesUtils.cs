@@ -2,7 +2,7 @@ using System;
 using Common;
 
 /// <summary>Resource helpers.</summary>
-public static class ResourcesUtils
+public static partial class ResourcesUtils
 {
     /// <summary>
     /// Writes the managed memory in use to the log file, with the tag and, when given, the path just

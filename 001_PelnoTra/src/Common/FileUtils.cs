@@ -8,7 +8,7 @@ namespace Common
     /// dataFolder beside the program, or the folder named by the environment variable
     /// CLIENT_DATA_DIR (tests point it at a temporary folder).
     /// </summary>
-    public static class FileUtils
+    public static partial class FileUtils
     {
         public static string DataFolder
         {

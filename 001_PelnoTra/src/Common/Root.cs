@@ -6,7 +6,7 @@ namespace Common
     /// The node that the game's lasting objects (ClientProxy, pools...) hang under: "[Root]", kept
     /// across scene loads.
     /// </summary>
-    public static class Root
+    public static partial class Root
     {
         public static Transform root { get; private set; }
 

@@ -7,7 +7,7 @@ namespace Common
     /// The client's log file, client.log in the data folder: one line per entry with the time, the
     /// level and the tag. Entries may come from any thread.
     /// </summary>
-    public class ULogFile
+    public partial class ULogFile
     {
         public static ULogFile sharedInstance = new ULogFile();
 

@@ -9,7 +9,7 @@ namespace Database
     /// per language, headed by its LanguageType name. The column of Localize.language is read on first
     /// use; a language without a column reads the first one.
     /// </summary>
-    public static class Dataset
+    public static partial class Dataset
     {
         private const string StringTable = "LocalizeString";
 
