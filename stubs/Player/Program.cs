@@ -1,0 +1,14 @@
+// Stands in for the game engine's player: loads the first scene, whose one object carries the
+// Start component (its Awake runs as it is added), then runs frames, about 30 a second, reading
+// console commands from standard input until `quit` or the end of input.
+using System;
+using UnityEngine;
+
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        new GameObject("Start").AddComponent<Start>();
+        EngineLoop.Run(Console.In);
+    }
+}
