@@ -436,7 +436,7 @@ public class CrossServerArenaManager : Singleton<CrossServerArenaManager>
         {
             m_curArenaPlayerData.Add(new ArenaPlayerData(PelnoTra.LPersistentData.playerCode));
 
-            Networker.sharedInstance.SendMessage(new U2GS_ReadyArena());
+            Networker.Instance.SendMessage(new U2GS_ReadyArena());
 
             if(Singleton<TeamManager>.Instance.isLpLeader())
             {

@@ -37,6 +37,9 @@ namespace Network.Messages
         MSG_GS2U_BattleNotes = 28,
 
         // Login and world (1000-1099)
+        MSG_U2GS_Login = 1000,
+        MSG_GS2U_LoginAck = 1001,
+        MSG_GS2U_Error = 1002,
 
         // Scene (1100-1499)
 

@@ -1,0 +1,85 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using GameServer;
+using Network;
+using Network.Messages;
+using Xunit;
+
+namespace Client.Tests
+{
+    [Collection("Network")]
+    public class NetworkTests : IDisposable
+    {
+        readonly Server m_server = new Server();
+
+        public NetworkTests()
+        {
+            m_server.Log = (string line) => { };
+            m_server.Start(0);
+        }
+
+        public void Dispose()
+        {
+            Networker.Instance.Close();
+            m_server.Stop();
+        }
+
+        static void PumpUntil(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 5000)
+            {
+                Networker.Instance.Dispatch();
+                System.Threading.Thread.Sleep(5);
+            }
+            Assert.True(done());
+        }
+
+        void Connect()
+        {
+            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
+            Stopwatch watch = Stopwatch.StartNew();
+            while (m_server.Push(new GS2U_NoticCd()) == 0 && watch.ElapsedMilliseconds < 5000)
+            {
+                System.Threading.Thread.Sleep(5);
+            }
+        }
+
+        [Fact]
+        public void ReceivedFrameReachesBoundHandlerUntilDispose()
+        {
+            Connect();
+            int got = 0;
+            uint time = 0;
+            int marks = 0;
+            NetMessageReg reg = new NetMessageReg(NetMessageReg.Bind<GS2U_NoticSys>((GS2U_NoticSys msg) => { got++; time = msg.m_time; }));
+            NetMessageReg marker = new NetMessageReg(NetMessageReg.Bind<GS2U_OpenInterAc>((GS2U_OpenInterAc msg) => marks++));
+
+            m_server.Push(new GS2U_NoticSys { m_time = 42 });
+            PumpUntil(() => got == 1);
+            Assert.Equal(42u, time);
+
+            reg.Dispose();
+            m_server.Push(new GS2U_NoticSys { m_time = 43 });
+            m_server.Push(new GS2U_OpenInterAc());
+            PumpUntil(() => marks == 1);
+            Assert.Equal(1, got);
+            marker.Dispose();
+        }
+
+        [Fact]
+        public void ServerNotRunningFailsToConnectAndDropsSends()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            Assert.False(Networker.Instance.Connect("127.0.0.1", port));
+            Assert.False(Networker.Instance.isConnected);
+            Assert.False(Networker.Instance.SendMessage(new U2GS_Login { m_account = "nobody" }));
+        }
+    }
+}
