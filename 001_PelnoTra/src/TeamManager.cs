@@ -59,7 +59,7 @@ public class TeamManager : Singleton<TeamManager>
 	    m_isAutoIntoLeaderInstance = true;
 
 	    // @ lp online
-	    PelnoTra.LocalPlayer lp = WorldState.activeScene ? WorldState.activeScene.GetLocalPlayer() : null;
+	    PelnoTra.LocalPlayer lp = PelnoTra.WorldState.activeScene ? PelnoTra.WorldState.activeScene.GetLocalPlayer() : null;
 	    // The local player is always shown as online, even when the server sent a zero code for
 	    // it; with no active scene selfId is 0 and no member matches.
 	    ulong selfId = (ulong)(lp ? lp.props.GetBaseProp<ulong>(RolebaseAttribute.RoleID) : 0);
@@ -253,7 +253,7 @@ public class TeamManager : Singleton<TeamManager>
     {
 	if (m_teamInfo != null && m_teamInfo.m_leaderID > 0)
 	{
-	    PelnoTra.Scene scene = WorldState.activeScene;
+	    PelnoTra.Scene scene = PelnoTra.WorldState.activeScene;
 	    PelnoTra.LocalPlayer lp = scene ? scene.GetLocalPlayer() : null;
 	    // With no scene or props, lpRoleId is 0, and a leader ID of 0 is already ruled out above,
 	    // so this returns false.
@@ -321,7 +321,7 @@ public class TeamManager : Singleton<TeamManager>
     public bool GetServerFollowState()
     {
 	if (m_teamInfo != null) {
-	    PelnoTra.Scene scene = WorldState.activeScene;
+	    PelnoTra.Scene scene = PelnoTra.WorldState.activeScene;
 	    PelnoTra.LocalPlayer lp = scene ? scene.GetLocalPlayer() : null;
 	    ulong lpRoleId = (ulong)(lp && lp.props ? lp.props.GetBaseProp<ulong>(RolebaseAttribute.RoleID) : 0);
 	    TeamMember self = m_teamInfo.GetMember(lpRoleId);
@@ -333,7 +333,7 @@ public class TeamManager : Singleton<TeamManager>
     public void SetServerFollowState(bool isFollow)
     {
 	if (m_teamInfo != null) {
-	    PelnoTra.Scene scene = WorldState.activeScene;
+	    PelnoTra.Scene scene = PelnoTra.WorldState.activeScene;
 	    PelnoTra.LocalPlayer lp = scene ? scene.GetLocalPlayer() : null;
 	    ulong lpRoleId = (ulong)(lp && lp.props ? lp.props.GetBaseProp<ulong>(RolebaseAttribute.RoleID) : 0);
 	    TeamMember self = m_teamInfo.GetMember(lpRoleId);
@@ -634,11 +634,11 @@ public class TeamManager : Singleton<TeamManager>
     /// </summary>
     public void Send_RequestNearbyPlayer()
     {
-        if (WorldState.activeScene != null)
+        if (PelnoTra.WorldState.activeScene != null)
         {
             GS2U_LoadNearByFriendInfoList resp = new GS2U_LoadNearByFriendInfoList();
             resp.m_nearbyInfoList = new List<BlackOrNearbyinfo>();
-            UniScene.EntityContainer container = WorldState.activeScene.entities;
+            UniScene.EntityContainer container = PelnoTra.WorldState.activeScene.entities;
             container.ForEach((ulong code, UniScene.Entity entity) =>{
 		if (entity is PelnoTra.Player && !entity.IsLocal()) {
 		    PelnoTra.Player player = entity as PelnoTra.Player;

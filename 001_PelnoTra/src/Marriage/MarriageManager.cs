@@ -212,7 +212,7 @@ namespace Marriage
                 }
                 // Dancing is only turned on when a scene is loaded. Otherwise isDance is stored as
                 // false, even if the server flag is set.
-                this.isDance = msg.m_flag && (WorldState.activeScene != null);
+                this.isDance = msg.m_flag && (PelnoTra.WorldState.activeScene != null);
                 this.SetDance(this.isDance);
             }
         }
@@ -454,11 +454,11 @@ namespace Marriage
 
         private void SetDance(bool isDance)
         {
-            if (WorldState.activeScene != null)
+            if (PelnoTra.WorldState.activeScene != null)
             {
                 // Every NPC in the active scene with the dancer id is switched, not just the first
                 // one.
-                System.Collections.Generic.List<PelnoTra.Npc> npcs = WorldState.activeScene.FindAll<PelnoTra.Npc>();
+                System.Collections.Generic.List<PelnoTra.Npc> npcs = PelnoTra.WorldState.activeScene.FindAll<PelnoTra.Npc>();
                 for (int i = 0; i < npcs.Count; i++)
                 {
                     if (npcs[i].id == this.dancerID)
