@@ -58,7 +58,7 @@ namespace GameServer
 
         static int DefaultPort()
         {
-            return 7000;
+            return int.Parse(Common.Settings.Get("serverPort"));
         }
     }
 }

@@ -1,0 +1,15 @@
+namespace PelnoTra
+{
+    /// <summary>
+    /// A fighter in the world scene (players, pets, monsters).
+    /// </summary>
+    public class Character : UniScene.Entity
+    {
+        public RolePropertyComponent props = null;
+
+        public virtual bool IsLocalPlayer()
+        {
+            return false;
+        }
+    }
+}

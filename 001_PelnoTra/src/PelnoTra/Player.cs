@@ -1,0 +1,9 @@
+namespace PelnoTra
+{
+    /// <summary>
+    /// A role in the world scene, this client's or another's.
+    /// </summary>
+    public class Player : Character
+    {
+    }
+}
