@@ -3,7 +3,7 @@ namespace PelnoTra
     /// <summary>
     /// A fighter in the world scene (players, pets, monsters).
     /// </summary>
-    public class Character : UniScene.Entity
+    public partial class Character : UniScene.Entity
     {
         public RolePropertyComponent props = null;
 

@@ -3,7 +3,7 @@ namespace PelnoTra
     /// <summary>
     /// The player this client plays; its properties are LPersistentData's.
     /// </summary>
-    public class LocalPlayer : Player
+    public partial class LocalPlayer : Player
     {
         public override bool IsLocal()
         {

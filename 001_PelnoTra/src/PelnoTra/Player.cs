@@ -3,7 +3,7 @@ namespace PelnoTra
     /// <summary>
     /// A role in the world scene, this client's or another's.
     /// </summary>
-    public class Player : Character
+    public partial class Player : Character
     {
     }
 }

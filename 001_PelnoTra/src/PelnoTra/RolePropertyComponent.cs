@@ -6,7 +6,7 @@ namespace PelnoTra
     /// <summary>
     /// A character's properties (role id, name, level...), by RolebaseAttribute.
     /// </summary>
-    public class RolePropertyComponent
+    public partial class RolePropertyComponent
     {
         private Dictionary<RolebaseAttribute, object> m_values = new Dictionary<RolebaseAttribute, object>();
 

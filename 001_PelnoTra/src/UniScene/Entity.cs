@@ -5,7 +5,7 @@ namespace UniScene
     /// <summary>
     /// An object of a world scene, known to the server and the scene by its code.
     /// </summary>
-    public class Entity : MonoBehaviour
+    public partial class Entity : MonoBehaviour
     {
         public ulong code = 0;
 

@@ -1,0 +1,12 @@
+namespace Daily
+{
+    /// <summary>
+    /// The daily activities.
+    /// </summary>
+    public class DailyManager : Singleton<DailyManager>
+    {
+        public void OpenOrCloseTemporaryPanel(Database.Mapsetting preMap, Database.Mapsetting curMap)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Database
+{
+    /// <summary>
+    /// A map's kind.
+    /// </summary>
+    public enum TMapType
+    {
+        CampBattle,
+        PlanesBattle,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Game
+{
+    /// <summary>
+    /// The states of the game's tick scene.
+    /// </summary>
+    public enum GameStateId
+    {
+        SceneLoading,
+    }
+}

@@ -1,0 +1,9 @@
+namespace PelnoTra
+{
+    /// <summary>
+    /// A role's career.
+    /// </summary>
+    public enum Career
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// The month card.
+/// </summary>
+public class RechargeMonthCard
+{
+    public static void TipsEndTime(uint remainDays)
+    {
+    }
+}
