@@ -11,5 +11,7 @@ public partial class ClientProxy : MonoBehaviour
     void Awake()
     {
         sharedInstance = this;
+        InitializeManagers();
+        ConnectAndLogin();
     }
 }

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using GameServer;
 using Network;
 using Network.Messages;
+using PelnoTra;
+using UnityEngine;
 using Xunit;
 
 namespace Client.Tests
@@ -24,6 +27,8 @@ namespace Client.Tests
         {
             Networker.Instance.Close();
             m_server.Stop();
+            WorldState.activeScene = null;
+            EngineLoop.Reset();
         }
 
         static void PumpUntil(Func<bool> done)
@@ -67,6 +72,58 @@ namespace Client.Tests
             PumpUntil(() => marks == 1);
             Assert.Equal(1, got);
             marker.Dispose();
+        }
+
+        [Fact]
+        public void LoginEntersTheWorldWithTheRoleTheServerMadeFromIt()
+        {
+            List<string> serverLog = new List<string>();
+            m_server.Log = (string line) => { lock (serverLog) { serverLog.Add(line); } };
+            Connect();
+            Singleton<LoginLogic>.Instance.Initialize();
+            try
+            {
+                Singleton<LoginLogic>.Instance.Login("tester");
+                PumpUntil(() => WorldState.activeScene != null);
+
+                LocalPlayer player = WorldState.activeScene.GetLocalPlayer();
+                Assert.Same(player, GameObject.Find("Scene/LocalPlayer").GetComponent<LocalPlayer>());
+                Assert.Same(LPersistentData.props, player.props);
+                Assert.Equal("tester", player.GetProp_Name());
+                Assert.NotEqual(0UL, LPersistentData.lpRoleId);
+                lock (serverLog)
+                {
+                    Assert.Contains("recv U2GS_Login m_account=tester", serverLog);
+                }
+            }
+            finally
+            {
+                Singleton<LoginLogic>.Instance.Uninitialize();
+            }
+        }
+
+        [Fact]
+        public void ErrorCodeWithArgumentsShowsItsTextInTheClientsLanguage()
+        {
+            Connect();
+            Singleton<Common.UIManager>.Instance.Initialize();
+            Singleton<ErrorManager>.Instance.Initialize();
+            Localize.SetLanguage(LanguageType.TW);
+            try
+            {
+                GS2U_Error error = new GS2U_Error();
+                error.m_errorCode = GameLogic.ErrorCode.ChatErrorTaskNosubmit;
+                error.m_params.Add("序章");
+                m_server.Push(error);
+                PumpUntil(() => GameObject.Find("UIRoot/MessageBoxPanel") != null);
+
+                Assert.Equal("需要完成主線[序章]任務才能在世界頻道聊天", GameObject.Find("UIRoot/MessageBoxPanel/Content").GetComponent<UILabel>().text);
+            }
+            finally
+            {
+                Singleton<ErrorManager>.Instance.Uninitialize();
+                Localize.SetLanguage(LanguageType.CHINA);
+            }
         }
 
         [Fact]

@@ -1,0 +1,13 @@
+/// <summary>
+/// The arena challenge screen.
+/// </summary>
+public class ArenaChallengingPanel : UIScene
+{
+    public static void SetArenaChallengingPanelCountDown(uint second)
+    {
+    }
+
+    public static void ForceToStartBattle(uint second)
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using Common;
+using Network;
+
+/// <summary>
+/// ClientProxy's part in joining the server: the managers' start, the connection to the
+/// settings' server, the login with the settings' account, and the received messages' dispatch
+/// each frame.
+/// </summary>
+public partial class ClientProxy
+{
+    void InitializeManagers()
+    {
+        Singleton<ErrorManager>.Instance.Initialize();
+        Singleton<LoginLogic>.Instance.Initialize();
+    }
+
+    void ConnectAndLogin()
+    {
+        if (Networker.Instance.Connect(Settings.Get("serverHost"), int.Parse(Settings.Get("serverPort"))))
+        {
+            Singleton<LoginLogic>.Instance.Login(Settings.Get("account"));
+        }
+    }
+
+    void Update()
+    {
+        Networker.Instance.Dispatch();
+    }
+}

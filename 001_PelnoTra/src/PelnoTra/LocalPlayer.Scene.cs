@@ -1,0 +1,35 @@
+using UnityEngine;
+
+namespace PelnoTra
+{
+    /// <summary>
+    /// What the world scene's messages do to the local player: skill caches, selection, facing.
+    /// </summary>
+    public partial class LocalPlayer
+    {
+        public SkillCache skillCache = null;
+        public SkillComponent skills = null;
+
+        public Vector3 position
+        {
+            get { return transform.position; }
+        }
+
+        public void ClearPetSkillCache()
+        {
+        }
+
+        public void ClearCurrentSelection()
+        {
+        }
+
+        public void LookAtPosition(Vector3 pos, bool immediately)
+        {
+        }
+
+        public Career GetProp_Career()
+        {
+            return (Career)props.GetBaseProp<int>(RolebaseAttribute.Career);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace UniScene
+{
+    /// <summary>
+    /// The command an ActionCmdController is carrying out.
+    /// </summary>
+    public class ActionCmd
+    {
+        public void Reset()
+        {
+        }
+    }
+}
