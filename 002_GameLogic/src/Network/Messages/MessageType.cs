@@ -41,8 +41,39 @@ namespace Network.Messages
         // Scene (1100-1499)
 
         // Teams (2000-2199)
+        MSG_GS2U_TeamInfo = 2000,
+        MSG_GS2U_BeenInviteTeam = 2001,
+        MSG_GS2U_AddTeamMemberInfo = 2002,
+        MSG_GS2U_DelTeammateInfo = 2003,
+        MSG_GS2U_TeammateLeaveAwayTeam = 2004,
+        MSG_GS2U_TeamChangeLeader = 2005,
+        MSG_GS2U_KickOutByLeader = 2006,
+        MSG_GS2U_TeamDisbanded = 2007,
+        MSG_GS2U_NearTeamInfo = 2008,
+        MSG_GS2U_TeamMemberOnline = 2009,
+        MSG_GS2U_TeamMemberOffline = 2010,
+        MSG_GS2U_TeamMemberExtInfo = 2011,
+        MSG_GS2U_TeammateLocation = 2012,
+        MSG_GS2U_RequestFightingCapacity = 2013,
+        MSG_GS2U_FastTeamAck = 2014,
+        MSG_GS2U_FastTeamSucc = 2015,
+        MSG_GS2U_GatherTeammate = 2016,
+        MSG_GS2U_TeammateFollowState = 2017,
+        MSG_GS2U_FollowState = 2018,
+        MSG_GS2U_Error = 2019,
+        MSG_U2GS_OperateTeam = 2100,
+        MSG_U2GS_AckInviteTeam = 2101,
+        MSG_U2GS_RequestNearByTeamInfo = 2102,
+        MSG_U2GS_LeaveAwayTeam = 2103,
+        MSG_U2GS_RequestFightingCapacity = 2104,
+        MSG_U2GS_GatherTeammate = 2105,
+        MSG_U2GS_FollowState = 2106,
+        MSG_U2GS_IsOpenMapPanel = 2107,
 
         // Friends (2200-2299)
+        MSG_GS2U_LoadFriendInfoList = 2200,
+        MSG_GS2U_LoadNearByFriendInfoList = 2201,
+        MSG_U2GS_AddFriend = 2250,
 
         // Marriage (2300-2499)
 
