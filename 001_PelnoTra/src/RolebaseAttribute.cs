@@ -21,4 +21,5 @@ public enum RolebaseAttribute
     PriProp_Reputation,
     PriProp_PlayerForce,
     EnterGameTime,
+    TeamID,
 }

@@ -376,7 +376,7 @@ public class TeamManager : Singleton<TeamManager>
 
     void AddFriendTest()
     {
-	// Opens at most one prompt per call because m_isAsking is set; the loop keeps going, but the
+	// Opens at most one prompt per call: the loop stops at the first member asked about, and the
 	// Update gate stops it on later frames until the prompt is answered.
 	foreach (var kvp in m_joinTeamTime) {
 	    var info = m_teamInfo.GetMember(kvp.Key);
@@ -410,6 +410,7 @@ public class TeamManager : Singleton<TeamManager>
 		};
                 string content = string.Format(TextManager.GetText_S((TextDef)99042), info.m_playerName);
                 Singleton<SinglePanelMgr>.Instance.MessagePanel(MsgType.CommonMsg, content, buttonInfo1, buttonInfo2);
+		break;
 	    }
 	}
     }

@@ -4,12 +4,13 @@ using System.IO;
 namespace Network.Messages
 {
     /// <summary>
-    /// One entry of the friend list.
+    /// One entry of the friend list; m_friendType is a TFriendType.
     /// </summary>
     public class FriendInfo : SerializeAble
     {
         public ulong m_friendID;
         public string m_friendName = string.Empty;
+        public byte m_friendType;
 
         public override int Serialize(BinaryWriter writer)
         {
@@ -17,6 +18,7 @@ namespace Network.Messages
 
             MessageSerializer.Write_UInt64(writer, this.m_friendID);
             MessageSerializer.Write_String(writer, this.m_friendName);
+            MessageSerializer.Write_Byte(writer, this.m_friendType);
 
             return (int)(writer.BaseStream.Position - totalBytesNum);
         }
@@ -27,6 +29,7 @@ namespace Network.Messages
 
             this.m_friendID = MessageSerializer.Read_UInt64(reader);
             this.m_friendName = MessageSerializer.Read_String(reader);
+            this.m_friendType = MessageSerializer.Read_Byte(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }

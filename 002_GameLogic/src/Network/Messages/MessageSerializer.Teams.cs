@@ -14,5 +14,8 @@ namespace Network.Messages
         // FriendMessages.cs
         public static List<FriendInfo> ReadList_FriendInfo(BinaryReader s) { return ReadList<FriendInfo>(s); }
         public static List<BlackOrNearbyinfo> ReadList_BlackOrNearbyinfo(BinaryReader s) { return ReadList<BlackOrNearbyinfo>(s); }
+
+        // SettingMessages.cs
+        public static List<PlayerSetting> ReadList_PlayerSetting(BinaryReader s) { return ReadList<PlayerSetting>(s); }
     }
 }

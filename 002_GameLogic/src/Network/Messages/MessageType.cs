@@ -116,7 +116,6 @@ namespace Network.Messages
         MSG_GS2U_GatherTeammate = 2016,
         MSG_GS2U_TeammateFollowState = 2017,
         MSG_GS2U_FollowState = 2018,
-        MSG_GS2U_Error = 2019,
         MSG_U2GS_OperateTeam = 2100,
         MSG_U2GS_AckInviteTeam = 2101,
         MSG_U2GS_RequestNearByTeamInfo = 2102,
@@ -144,6 +143,8 @@ namespace Network.Messages
         // HUD and skills (3200-3399)
 
         // Screens and systems (3400-3799)
+        MSG_GS2U_PlayerSettingData = 3790,
+        MSG_U2GS_ChangePlayerSetting = 3791,
 
     }
 }

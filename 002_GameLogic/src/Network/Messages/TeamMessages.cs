@@ -695,36 +695,6 @@ namespace Network.Messages
     }
 
     /// <summary>
-    /// A failed request's result code (GameLogic.ErrorCode).
-    /// </summary>
-    public class GS2U_Error : BaseMessage
-    {
-        public const MessageType ID = MessageType.MSG_GS2U_Error;
-        public int m_errorCode;
-
-        public static BaseMessage Create(BinaryReader s)
-        {
-            GS2U_Error result = new GS2U_Error();
-            result.Deserialize(s);
-            return result;
-        }
-
-        public override MessageType GetId()
-        {
-            return MessageType.MSG_GS2U_Error;
-        }
-
-        public override int Deserialize(BinaryReader reader)
-        {
-            long totalBytesNum = reader.BaseStream.Position;
-
-            this.m_errorCode = MessageSerializer.Read_Int32(reader);
-
-            return (int)(reader.BaseStream.Position - totalBytesNum);
-        }
-    }
-
-    /// <summary>
     /// Invite, apply in, remove a member or hand over the lead (TeamManager.TTeamOpType).
     /// </summary>
     public class U2GS_OperateTeam : BaseMessage
