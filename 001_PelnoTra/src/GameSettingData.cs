@@ -73,6 +73,13 @@ public class GameSettingData : Singleton<GameSettingData>
         return true;
     }
 
+    /// <summary>
+    /// Reports the entered role's extra data.
+    /// </summary>
+    public static void SubmitExtendData(PelnoTra.LocalPlayer player)
+    {
+    }
+
     void OnRecv_SettingData(GS2U_PlayerSettingData msg)
     {
         for (int i = 0; i < msg.m_settings.Count; i++)

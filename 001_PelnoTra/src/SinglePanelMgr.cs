@@ -63,6 +63,14 @@ public class SinglePanelMgr : Singleton<SinglePanelMgr>
         ShowNext();
     }
 
+    /// <summary>
+    /// The npc dialogue screen if it is open, else null.
+    /// </summary>
+    public NewMission.NewNpcDialoguePanel GetNewNpcDialoguePanel()
+    {
+        return Singleton<Common.UIManager>.Instance.FindUISceneByType<NewMission.NewNpcDialoguePanel>();
+    }
+
     private void ShowNext()
     {
         if (m_current != null || m_waiting.Count == 0)

@@ -9,5 +9,6 @@ namespace PelnoTra
         public static ulong lpRoleId = 0;
         public static ulong playerCode = 0;
         public static RolePropertyComponent props = null;
+        public static Network.Messages.GS2U_TalentInitAck m_talentValue = null;
     }
 }

@@ -12,6 +12,12 @@ namespace PelnoTra
             return this.Find<LocalPlayer>(LPersistentData.playerCode);
         }
 
+        public UniScene.ActionCmdController GetLocalPlayerController()
+        {
+            LocalPlayer player = GetLocalPlayer();
+            return player != null ? player.actionCmdController : null;
+        }
+
         /// <summary>
         /// Makes the local player's object at (x, y) on the map's ground, with LPersistentData's
         /// properties, and adds it to the scene.

@@ -6,12 +6,9 @@ using Database;
 using Locale;
 using Game;
 using MapElement;
-using MecanimPlayer;
 using UnityEngine;
-using Cloth;
 using Network;
 using Network.Messages;
-using UmengPlugin;
 
 namespace PelnoTra
 {
@@ -629,7 +626,7 @@ namespace PelnoTra
                              MainPanel mainPanel = UIManager.Instance.FindUISceneByType<MainPanel>();
                              if (mainPanel != null && mainPanel.m_roleAttribute != null)
                              {
-                                mainPanel.m_roleAttribute.AdjustPKModeUIByFlag(CommonHelper.EntityHelps.GetLocalPlayerPKMode());
+                                mainPanel.m_roleAttribute.AdjustPKModeUIByFlag(Common.CommonHelper.EntityHelps.GetLocalPlayerPKMode());
                              }
                          }
                          else
