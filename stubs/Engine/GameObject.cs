@@ -137,7 +137,7 @@ namespace UnityEngine
             c.m_gameObject = this;
             m_components.Add(c);
             MonoBehaviour mb = c as MonoBehaviour;
-            if (!ReferenceEquals(mb, null))
+            if (!ReferenceEquals(mb, null) && !m_isAsset)
             {
                 EngineLoop.Register(mb);
                 if (activeInHierarchy)
@@ -165,18 +165,6 @@ namespace UnityEngine
             foreach (Component c in m_components)
             {
                 if (type.IsInstanceOfType(c) && !c.m_destroyed)
-                {
-                    return c;
-                }
-            }
-            return null;
-        }
-
-        public Component GetComponent(string type)
-        {
-            foreach (Component c in m_components)
-            {
-                if (c.GetType().Name == type && !c.m_destroyed)
                 {
                     return c;
                 }
