@@ -399,13 +399,13 @@ public class ControlPadPanel : UIScene
     }
 
     /// <summary>
-    /// Slot indices are 1-based: slot 1 maps to m_skillButtons[0]. Indices past the array return
-    /// null.
+    /// Slot indices are 1-based: slot 1 maps to m_skillButtons[0]. Index 0 and indices past the
+    /// array return null.
     /// </summary>
     private GameObject FindSlotByIndex(byte slotIndex)
     {
         GameObject slotGO = null;
-        if (slotIndex - 1 < m_skillButtons.Length)
+        if (slotIndex >= 1 && slotIndex - 1 < m_skillButtons.Length)
         {
             slotGO = m_skillButtons[slotIndex - 1];
         }
@@ -521,7 +521,7 @@ public class ControlPadPanel : UIScene
     void OpenSkillSlot(SkillTypeMark type, byte slotIndex, Character owner)
     {
         PelnoTra.LocalPlayer controller = owner as PelnoTra.LocalPlayer;
-        if (type == SkillTypeMark.Play && controller != null)
+        if ((type == SkillTypeMark.Play || type == SkillTypeMark.TransformSkill) && controller != null)
         {
             GameObject btn = null;
             if (m_subtitude && type == SkillTypeMark.TransformSkill)
@@ -575,8 +575,7 @@ public class ControlPadPanel : UIScene
         }
         else if (type == RolebaseAttribute.CurCourage)
         {
-            // Max courage is read once and cached while nonzero. A later MaxCourage change passes
-            // its new value straight through instead.
+            // Max courage is read once and cached while nonzero; a MaxCourage change updates it.
             if (m_maxCourage == 0)
             {
                 m_maxCourage = character.props.GetBaseProp<int>(RolebaseAttribute.MaxCourage);
@@ -585,6 +584,7 @@ public class ControlPadPanel : UIScene
         }
         else if (type == RolebaseAttribute.MaxCourage)
         {
+            m_maxCourage = value;
             SetGodWeaponSkillCd(character.props.GetBaseProp<int>(RolebaseAttribute.CurCourage), value);
         }
     }
@@ -727,6 +727,7 @@ public class ControlPadPanel : UIScene
                 blackBoard.CancelInput(PelnoTra.PlayerBT.Blackboard.InputPriorityType.UseSkill);
             }
             SetContinueUseSkillId(m_inValidSkillId);
+            m_durationTime = 0;
         }
     }
     /// <summary>
@@ -1357,6 +1358,7 @@ public class ControlPadPanel : UIScene
     /// <param name="toSubtitude">true为变身卡</param>
     void ExchangeSkill(bool toSubtitude)
     {
+        m_subtitude = toSubtitude;
         PelnoTra.Scene activeScene = null;
         if (toSubtitude && LPersistentData.skillStatus != null)
         {

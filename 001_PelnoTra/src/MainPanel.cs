@@ -88,7 +88,7 @@ public class MainPanel : UIScene
         // assigned there.
         AddComponent();
      
-        m_prompt = m_roleAttribute.transform.FindChild("Prompt").gameObject;
+        m_prompt = m_roleAttribute.transform.FindChild("Prompt")?.gameObject;
         if (m_prompt!=null)
         {
             m_promptLb = m_prompt.transform.FindChild("PromptCount").GetComponent<UILabel>();

@@ -22,7 +22,7 @@ public class MainRight : UIScene
     void Awake()
     {
         offset = transform;
-        m_hangUpBtn = offset.FindChild("Skill_6/Button").gameObject;
+        m_hangUpBtn = offset.FindChild("Skill_6/Button")?.gameObject;
         m_newMail = offset.Find("NewMail");
         if (m_hangUpBtn != null)
         {
@@ -56,6 +56,7 @@ public class MainRight : UIScene
         Game.Sig.property.slot_AttributeChange_int += OnAttributeChangeInt;
         Game.Sig.mission.slot_AddNewCompleteTask += OnUpdateTask;
         Game.Sig.mission.slot_AddNewAcceptTask += OnUpdateTask;
+        UpdateHangupEnable();
     }
 
     public void Destroy()
@@ -148,7 +149,7 @@ public class MainRight : UIScene
                 var controller = local.actionCmdController as PlayerController;
                 if (controller != null && controller.blackboard != null)
                 {
-                    PlayerBT.Blackboard blackboard = controller.blackboard;
+                    PelnoTra.PlayerBT.Blackboard blackboard = controller.blackboard;
                     if (m_hangingUp != null)
                     {
                         m_hangingUp.gameObject.SetActive(blackboard.autoAttack);

@@ -63,6 +63,14 @@ public class SinglePanelMgr : Singleton<SinglePanelMgr>
         ShowNext();
     }
 
+    /// <summary>
+    /// Opens the mail box (one at a time).
+    /// </summary>
+    public void GetMailPanel()
+    {
+        Singleton<Common.UIManager>.Instance.OpenScene<MailPanel>(MailPanel.Path, true, true);
+    }
+
     private void ShowNext()
     {
         if (m_current != null || m_waiting.Count == 0)

@@ -14,5 +14,17 @@ namespace Database
         {
             return false;
         }
+
+        /// <summary>True on the maps of the cross-server capture battlefield.</summary>
+        public static bool MapIsCrossSerCapture(Mapsetting map)
+        {
+            return map != null && map.GetMapType() == TMapType.CrossSerCapture;
+        }
+
+        /// <summary>True on arena maps.</summary>
+        public static bool MapIsArena(Mapsetting map)
+        {
+            return map != null && map.GetMapType() == TMapType.Arena;
+        }
     }
 }

@@ -7,5 +7,7 @@ namespace Database
     {
         CampBattle,
         PlanesBattle,
+        CrossSerCapture,
+        Arena,
     }
 }

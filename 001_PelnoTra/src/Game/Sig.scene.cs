@@ -12,6 +12,7 @@ namespace Game
             public static event Action<string> slot_RequestChangeMap;
             public static event Action<Database.Mapsetting> slot_ChangeMap;
             public static event Action<ulong> slot_Disapear;
+            public static event Action<int> slot_EnterScene;
 
             public static readonly Action<string> emit_RequestChangeMap = (mapName) =>
             {
@@ -34,6 +35,14 @@ namespace Game
                 if (slot_Disapear != null)
                 {
                     slot_Disapear(code);
+                }
+            };
+
+            public static readonly Action<int> emit_EnterScene = (mapId) =>
+            {
+                if (slot_EnterScene != null)
+                {
+                    slot_EnterScene(mapId);
                 }
             };
         }

@@ -9,5 +9,8 @@ namespace PelnoTra
         public static ulong lpRoleId = 0;
         public static ulong playerCode = 0;
         public static RolePropertyComponent props = null;
+        public static SkillComponent skillStatus = null;
+        public static SkillCache skillCache = null;
+        public static PlayerBT.Blackboard backboard = null;
     }
 }

@@ -8,6 +8,10 @@ namespace PelnoTra
     /// </summary>
     public partial class RolePropertyComponent
     {
+        /// <summary>
+        /// The character the properties belong to, named in the property signals.
+        /// </summary>
+        public Character owner = null;
         private Dictionary<RolebaseAttribute, object> m_values = new Dictionary<RolebaseAttribute, object>();
 
         public static implicit operator bool(RolePropertyComponent props)
@@ -36,9 +40,17 @@ namespace PelnoTra
             return (T)Convert.ChangeType(value, typeof(T));
         }
 
+        /// <summary>
+        /// Stores the property; an int one is also told to property.slot_AttributeChange_int with the
+        /// owner.
+        /// </summary>
         public void SetBaseProp<T>(RolebaseAttribute type, T value)
         {
             m_values[type] = value;
+            if (owner != null && value is int)
+            {
+                Game.Sig.property.emit_AttributeChange_int(owner, type, (int)(object)value, false);
+            }
         }
     }
 }

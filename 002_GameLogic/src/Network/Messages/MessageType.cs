@@ -141,6 +141,17 @@ namespace Network.Messages
         // Welfare and shop (3000-3199)
 
         // HUD and skills (3200-3399)
+        MSG_U2GS_UseSkillRequest = 3200,
+        MSG_GS2U_InitiativeSkillSlotInfo = 3201,
+        MSG_GS2U_ChangeSkillSlotInfo = 3202,
+        MSG_GS2U_SkillCD = 3203,
+        MSG_GS2U_SkillSaveNumber = 3204,
+        MSG_GS2U_OpenSkillSlot = 3205,
+        MSG_GS2U_HangUpSkillSlot = 3206,
+        MSG_GS2U_TransformInfo = 3207,
+        MSG_GS2U_Chatinfo = 3208,
+        MSG_GS2U_RespChatVoice = 3209,
+        MSG_GS2U_RespChatVoiceError = 3210,
 
         // Screens and systems (3400-3799)
         MSG_GS2U_PlayerSettingData = 3790,

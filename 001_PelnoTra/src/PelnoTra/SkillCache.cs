@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace PelnoTra
+{
+    /// <summary>
+    /// The local player's skills that are being cast right now (channelled or with a cast time),
+    /// from the request until the server's answer.
+    /// </summary>
+    public class SkillCache
+    {
+        private HashSet<uint> m_playing = new HashSet<uint>();
+
+        public bool IsSkillPlay(uint skillId)
+        {
+            return m_playing.Contains(skillId);
+        }
+
+        public void MarkPlay(uint skillId, bool playing)
+        {
+            if (playing)
+            {
+                m_playing.Add(skillId);
+            }
+            else
+            {
+                m_playing.Remove(skillId);
+            }
+        }
+    }
+}
