@@ -10,5 +10,8 @@ namespace PelnoTra
         public static ulong playerCode = 0;
         public static RolePropertyComponent props = null;
         public static Network.Messages.GS2U_TalentInitAck m_talentValue = null;
+        public static SkillComponent skillStatus = null;
+        public static SkillCache skillCache = null;
+        public static PlayerBT.Blackboard backboard = null;
     }
 }

@@ -1,17 +1,25 @@
+using UnityEngine;
+
 namespace UniScene
 {
     /// <summary>
-    /// Turns an entity's commands into actions.
+    /// Drives an entity from commands: for now the move direction (x to the right, y forward),
+    /// walked each frame at the entity's speed.
     /// </summary>
     public class ActionCmdController
     {
-        public void Clear()
+        public Vector2 moveDirection = Vector2.zero;
+
+        public virtual void Update(float deltaTime)
         {
         }
 
-        public ActionCmd GetCmd()
+        /// <summary>
+        /// Drops the pending commands.
+        /// </summary>
+        public virtual void Clear()
         {
-            return new ActionCmd();
+            moveDirection = Vector2.zero;
         }
     }
 }
