@@ -13,7 +13,7 @@ public enum TMenuType
 /// The main menu. IsMenuActive tells whether a menu is unlocked: the role has reached the level
 /// its row of data/MenuOpen.txt asks for (a menu without a row is always unlocked).
 /// </summary>
-public class MainMenuPanel : UIScene
+public partial class MainMenuPanel : UIScene
 {
     public static bool IsMenuActive(TMenuType type)
     {

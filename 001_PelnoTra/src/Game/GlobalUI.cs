@@ -6,7 +6,7 @@ namespace Game
     /// <summary>
     /// UI objects that register themselves by group so that other screens can reach them.
     /// </summary>
-    public class GlobalUI
+    public partial class GlobalUI
     {
         public enum GroupId
         {

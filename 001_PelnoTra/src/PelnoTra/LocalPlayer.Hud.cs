@@ -9,7 +9,6 @@ namespace PelnoTra
     /// </summary>
     public partial class LocalPlayer
     {
-        public UniScene.ActionCmdController actionCmdController = null;
         public bool mounted = false;
         public TMountState mountState = TMountState.None;
         public bool isDead = false;

@@ -8,12 +8,6 @@ namespace PelnoTra
     public partial class LocalPlayer
     {
         public SkillCache skillCache = null;
-        public SkillComponent skills = null;
-
-        public Vector3 position
-        {
-            get { return transform.position; }
-        }
 
         public void ClearPetSkillCache()
         {

@@ -6,7 +6,7 @@ namespace PelnoTra
     /// The local player's controller: walks the player in the joystick's direction and holds the
     /// behaviour blackboard.
     /// </summary>
-    public class PlayerController : UniScene.ActionCmdController
+    public partial class PlayerController : UniScene.ActionCmdController
     {
         /// <summary>
         /// World units a second at full joystick.

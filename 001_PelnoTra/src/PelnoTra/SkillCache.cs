@@ -6,7 +6,7 @@ namespace PelnoTra
     /// The local player's skills that are being cast right now (channelled or with a cast time),
     /// from the request until the server's answer.
     /// </summary>
-    public class SkillCache
+    public partial class SkillCache
     {
         private HashSet<uint> m_playing = new HashSet<uint>();
 

@@ -13,7 +13,7 @@ namespace PelnoTra
     /// the slots auto-battle uses. UseSkill sends the cast to the server; the server's answers come
     /// back through SkillManager and are told to the skill signals.
     /// </summary>
-    public class SkillComponent
+    public partial class SkillComponent
     {
         public class GeneralSkill
         {

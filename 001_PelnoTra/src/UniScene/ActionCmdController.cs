@@ -6,7 +6,7 @@ namespace UniScene
     /// Drives an entity from commands: for now the move direction (x to the right, y forward),
     /// walked each frame at the entity's speed.
     /// </summary>
-    public class ActionCmdController
+    public partial class ActionCmdController
     {
         public Vector2 moveDirection = Vector2.zero;
 

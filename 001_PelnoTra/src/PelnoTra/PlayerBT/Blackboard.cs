@@ -7,7 +7,7 @@ namespace PelnoTra.PlayerBT
     /// What the local player's behaviour reads and writes: whether auto-battle is on and where it
     /// is locked, the player's pending inputs, and the flags of the auto-battle wait.
     /// </summary>
-    public class Blackboard
+    public partial class Blackboard
     {
         public enum InputPriorityType
         {
