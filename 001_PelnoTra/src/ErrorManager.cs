@@ -42,6 +42,16 @@ public class ErrorManager : Singleton<ErrorManager>
         {
             Singleton<SinglePanelMgr>.Instance.MessagePanel(MsgType.SystemPrompt, text);
         }
+        if ((desc.enumValue & ErrorDesc.DescType.Chat) != 0)
+        {
+            MainPanel mainPanel = Singleton<Common.UIManager>.Instance.FindUISceneByType<MainPanel>();
+            if (mainPanel != null && mainPanel.m_chatPanel != null)
+            {
+                GS2U_Chatinfo chat = new GS2U_Chatinfo();
+                chat.m_content = text;
+                mainPanel.m_chatPanel.ShowMessage(chat);
+            }
+        }
         if ((desc.enumValue & ErrorDesc.DescType.Msgbox) != 0)
         {
             ButtonInformation confirm = new ButtonInformation();
