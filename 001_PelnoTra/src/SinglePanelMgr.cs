@@ -63,6 +63,22 @@ public class SinglePanelMgr : Singleton<SinglePanelMgr>
         ShowNext();
     }
 
+    /// <summary>
+    /// The npc dialogue screen if it is open, else null.
+    /// </summary>
+    public NewMission.NewNpcDialoguePanel GetNewNpcDialoguePanel()
+    {
+        return Singleton<Common.UIManager>.Instance.FindUISceneByType<NewMission.NewNpcDialoguePanel>();
+    }
+
+    /// <summary>
+    /// Opens the mail box (one at a time).
+    /// </summary>
+    public void GetMailPanel()
+    {
+        Singleton<Common.UIManager>.Instance.OpenScene<MailPanel>(MailPanel.Path, true, true);
+    }
+
     private void ShowNext()
     {
         if (m_current != null || m_waiting.Count == 0)

@@ -1,0 +1,30 @@
+namespace Database
+{
+    /// <summary>
+    /// Questions about a map.
+    /// </summary>
+    public static class MapUtil
+    {
+        public static bool MapIsFumo(Mapsetting map)
+        {
+            return false;
+        }
+
+        public static bool MapIsArtifactMake(Mapsetting map)
+        {
+            return false;
+        }
+
+        /// <summary>True on the maps of the cross-server capture battlefield.</summary>
+        public static bool MapIsCrossSerCapture(Mapsetting map)
+        {
+            return map != null && map.GetMapType() == TMapType.CrossSerCapture;
+        }
+
+        /// <summary>True on arena maps.</summary>
+        public static bool MapIsArena(Mapsetting map)
+        {
+            return map != null && map.GetMapType() == TMapType.Arena;
+        }
+    }
+}
