@@ -10,6 +10,7 @@ public partial class ClientProxy
 {
     void InitializeManagers()
     {
+        Singleton<GameObjectPool>.Instance.Initialize();
         Singleton<ErrorManager>.Instance.Initialize();
         Singleton<LoginLogic>.Instance.Initialize();
     }
