@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Common;
@@ -11,39 +12,64 @@ using Xunit;
 
 namespace Client.Tests
 {
-    public class HudTests
+    public class HudTests : IDisposable
     {
-        const ulong Code = 7;
+        ulong Code;
         MainPanel m_panel;
         LocalPlayer m_player;
+        Server m_server;
+        List<string> m_serverLog = new List<string>();
 
         /// <summary>
-        /// Enters the world as the world entry does and lets the HUD run its first frame; the role
-        /// has basic attack 1 and skills 101..104 in pad slots 1..4.
+        /// Logs in to the server stand-in, which enters the world and opens the HUD (the role is
+        /// level 1), then gives the role energy, basic attack 1 and skills 101..104 in pad slots
+        /// 1..4 and lets the HUD run its first frame.
         /// </summary>
-        void Enter(int level = 40)
+        void Enter()
         {
             EngineLoop.Reset();
             Singleton<TransformManager>.Instance.transFormSkillId = 0;
             Singleton<TransformManager>.Instance.transformSkill = null;
             PowerSavingTips.m_isOpenPowerSaving = true;
-            LPersistentData.playerCode = Code;
-            LPersistentData.props = new RolePropertyComponent();
-            LPersistentData.props.SetBaseProp(RolebaseAttribute.Level, level);
+            m_server = new Server();
+            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
+            m_server.Start(0);
+            Singleton<LoginLogic>.Instance.Initialize();
+            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
+            Singleton<LoginLogic>.Instance.Login("hud");
+            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+
+            m_panel = Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>();
+            m_player = WorldState.activeScene.GetLocalPlayer();
+            Code = LPersistentData.playerCode;
             LPersistentData.props.SetBaseProp(RolebaseAttribute.Sp, 100);
-            LPersistentData.skillStatus = new SkillComponent();
-            LPersistentData.skillCache = new SkillCache();
-            LPersistentData.backboard = new PelnoTra.PlayerBT.Blackboard();
-            WorldState.activeScene = new GameObject("Scene").AddComponent<Scene>();
-            m_player = WorldState.activeScene.CreateLocalPlayer(Code, 0, 0);
-            Singleton<UIManager>.Instance.OpenScene<MainPanel>("UI/Panel/MainPanel/MainPanel", true, true);
             GS2U_InitiativeSkillSlotInfo skills = new GS2U_InitiativeSkillSlotInfo();
             skills.m_code = Code;
             skills.m_generalSkills.Add(1);
             skills.m_slotSkills.AddRange(new uint[] { 101, 102, 103, 104 });
             LPersistentData.skillStatus.OnNetMessage(skills);
-            m_panel = Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>();
             EngineLoop.RunFrames(1);
+        }
+
+        public void Dispose()
+        {
+            Networker.Instance.Close();
+            Singleton<LoginLogic>.Instance.Uninitialize();
+            if (m_server != null)
+            {
+                m_server.Stop();
+            }
+        }
+
+        static void PumpUntil(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 5000)
+            {
+                Networker.Instance.Dispatch();
+                System.Threading.Thread.Sleep(5);
+            }
+            Assert.True(done());
         }
 
         static GameObject Find(string path)
@@ -183,11 +209,13 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void AutoBattleButtonUnlocksWithTheMenuRule()
+        public void AutoBattleButtonFollowsTheMenuRuleAsTheLevelChanges()
         {
-            Enter(0);
-            Assert.Null(Find("Right/Skill_6/Button"));
+            Enter();
+            Assert.NotNull(Find("Right/Skill_6/Button"));
 
+            LPersistentData.props.SetBaseProp(RolebaseAttribute.Level, 0);
+            Assert.Null(Find("Right/Skill_6/Button"));
             LPersistentData.props.SetBaseProp(RolebaseAttribute.Level, 1);
             Assert.NotNull(Find("Right/Skill_6/Button"));
         }
@@ -204,28 +232,10 @@ namespace Client.Tests
         [Fact]
         public void PressingASkillButtonSendsTheSkillRequest()
         {
-            Server server = new Server();
-            List<string> log = new List<string>();
-            server.Log = (string line) => { lock (log) { log.Add(line); } };
-            server.Start(0);
-            try
-            {
-                Assert.True(Networker.Instance.Connect("127.0.0.1", server.Port));
-                Enter();
+            Enter();
 
-                EngineLoop.Execute("press MainPanel/BottomRight/SkillOffset/AllSkill/Skill_0/Button");
-                Stopwatch watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 5000 && !log.Exists((string l) => l.Contains("U2GS_UseSkillRequest") && l.Contains("101")))
-                {
-                    System.Threading.Thread.Sleep(5);
-                }
-                Assert.Contains(log, (string l) => l.Contains("U2GS_UseSkillRequest") && l.Contains("101"));
-            }
-            finally
-            {
-                Networker.Instance.Close();
-                server.Stop();
-            }
+            EngineLoop.Execute("press MainPanel/BottomRight/SkillOffset/AllSkill/Skill_0/Button");
+            PumpUntil(() => { lock (m_serverLog) { return m_serverLog.Exists((string l) => l.Contains("U2GS_UseSkillRequest") && l.Contains("101")); } });
         }
 
         [Fact]
@@ -347,6 +357,9 @@ namespace Client.Tests
             Enter();
             List<uint> casts = CountWaitCD();
             string button = "press MainPanel/BottomRight/SkillOffset/Transform/Button";
+            Assert.Null(Find("BottomRight/SkillOffset/Transform/Button"));
+            LPersistentData.props.SetBaseProp(RolebaseAttribute.Level, 30);
+            Singleton<TransformManager>.Instance.OnNetMessage(new GS2U_TransformInfo { m_skillID = 0 });
 
             EngineLoop.Execute(button);
             Assert.Equal(TextManager.GetText_S(TextDef.UI_NeedTransformTask), Prompt());

@@ -15,6 +15,14 @@ namespace PelnoTra
             return m_playing.Contains(skillId);
         }
 
+        /// <summary>
+        /// Forgets the skills being cast (the map changes).
+        /// </summary>
+        public void MarkToClear()
+        {
+            m_playing.Clear();
+        }
+
         public void MarkPlay(uint skillId, bool playing)
         {
             if (playing)

@@ -52,6 +52,13 @@ namespace PelnoTra
             }
         }
 
+        /// <summary>
+        /// The entity with this code has left the scene. The component keeps no targets yet.
+        /// </summary>
+        public void TargetDisapper(ulong code)
+        {
+        }
+
         public bool Contains(uint skillId)
         {
             return m_skills.Contains(skillId);

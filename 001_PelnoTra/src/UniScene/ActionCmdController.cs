@@ -21,5 +21,10 @@ namespace UniScene
         {
             moveDirection = Vector2.zero;
         }
+
+        public ActionCmd GetCmd()
+        {
+            return new ActionCmd();
+        }
     }
 }

@@ -81,6 +81,27 @@ namespace PelnoTra.PlayerBT
             autoMissTargets.Clear();
         }
 
+        /// <summary>
+        /// Forgets the fight: the given-up targets and the held inputs.
+        /// </summary>
+        public void EraseCombat()
+        {
+            autoMissTargets.Clear();
+            m_inputs.Clear();
+        }
+
+        /// <summary>
+        /// Forgets everything, auto-battle included (without telling the signal: the player is
+        /// being reset).
+        /// </summary>
+        public void EraseAll()
+        {
+            EraseCombat();
+            m_autoAttack = false;
+            m_waitTimeHangOver = true;
+            m_moveToBreak = false;
+        }
+
         public void Write_AutoAttack()
         {
             m_autoAttack = true;
