@@ -14,6 +14,8 @@ public partial class ClientProxy
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
+        Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<TeamManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -27,5 +29,6 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+        Singleton<TeamManager>.Instance.Update();
     }
 }

@@ -175,7 +175,8 @@ namespace GameServer
 
         /// <summary>
         /// Builds a message from "field=value" texts: numbers, enum names, strings, lists as
-        /// comma-separated values, a nested value's field as "field.sub=value".
+        /// comma-separated values, a nested value's field as "field.sub=value", the field of a list's
+        /// elements as "list.sub=v1,v2".
         /// </summary>
         public static BaseMessage Build(string className, IEnumerable<string> assignments)
         {
@@ -203,6 +204,22 @@ namespace GameServer
             if (f == null)
             {
                 throw new ArgumentException(obj.GetType().Name + " has no field " + path[index]);
+            }
+            if (index < path.Length - 1 && typeof(IList).IsAssignableFrom(f.FieldType))
+            {
+                // A field of a list's elements: "list.sub=v1,v2" sets sub of element 0, 1...
+                IList list = (IList)(f.GetValue(obj) ?? Activator.CreateInstance(f.FieldType));
+                string[] items = text.Split(',');
+                for (int i = 0; i < items.Length; i++)
+                {
+                    if (i == list.Count)
+                    {
+                        list.Add(Activator.CreateInstance(f.FieldType.GetGenericArguments()[0]));
+                    }
+                    Assign(list[i], path, index + 1, items[i]);
+                }
+                f.SetValue(obj, list);
+                return;
             }
             if (index < path.Length - 1)
             {
