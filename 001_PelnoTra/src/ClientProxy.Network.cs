@@ -13,6 +13,10 @@ public partial class ClientProxy
         Singleton<GameObjectPool>.Instance.Initialize();
         Singleton<ErrorManager>.Instance.Initialize();
         Singleton<LoginLogic>.Instance.Initialize();
+        Singleton<SkillManager>.Instance.Initialize();
+        Singleton<TransformManager>.Instance.Initialize();
+        Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<TeamManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -26,5 +30,6 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+        Singleton<TeamManager>.Instance.Update();
     }
 }

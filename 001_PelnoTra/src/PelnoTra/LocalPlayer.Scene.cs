@@ -7,7 +7,10 @@ namespace PelnoTra
     /// </summary>
     public partial class LocalPlayer
     {
-        public SkillCache skillCache = null;
+        public SkillCache skillCache
+        {
+            get { return LPersistentData.skillCache; }
+        }
 
         public void ClearPetSkillCache()
         {
