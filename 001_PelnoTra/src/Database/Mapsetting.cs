@@ -1,23 +1,19 @@
 namespace Database
 {
     /// <summary>
-    /// A map of the world.
+    /// One map of the game (data/Mapsetting.txt), keyed by map id.
     /// </summary>
-    public class Mapsetting
+    public class Mapsetting : Table<Mapsetting>
     {
         public int id;
         public string name;
         public string show_name;
+        public int type;
         public int subtype;
-
-        public static Mapsetting Get(int id)
-        {
-            return null;
-        }
 
         public TMapType GetMapType()
         {
-            return default(TMapType);
+            return (TMapType)type;
         }
     }
 }

@@ -1,13 +1,14 @@
 namespace Database
 {
     /// <summary>
-    /// A map's kind.
+    /// A map's kind (the type column of data/Mapsetting.txt).
     /// </summary>
     public enum TMapType
     {
-        CampBattle,
-        PlanesBattle,
-        CrossSerCapture,
-        Arena,
+        Normal = 0,
+        CampBattle = 1,
+        PlanesBattle = 2,
+        CrossSerCapture = 3,
+        Arena = 4,
     }
 }

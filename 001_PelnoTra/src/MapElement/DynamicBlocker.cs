@@ -1,18 +1,37 @@
+using UnityEngine;
+
 namespace MapElement
 {
     /// <summary>
-    /// A blocker on the map that the server opens and closes.
+    /// A blocker on the map that the server opens and closes: while closed its object is active
+    /// and bars the way; open, it is switched off.
     /// </summary>
-    public class DynamicBlocker
+    public class DynamicBlocker : MonoBehaviour
     {
+        /// <summary>
+        /// True when the blocker was open.
+        /// </summary>
         public bool Close()
         {
-            return false;
+            if (gameObject.activeSelf)
+            {
+                return false;
+            }
+            gameObject.SetActive(true);
+            return true;
         }
 
+        /// <summary>
+        /// True when the blocker was closed.
+        /// </summary>
         public bool Open()
         {
-            return false;
+            if (!gameObject.activeSelf)
+            {
+                return false;
+            }
+            gameObject.SetActive(false);
+            return true;
         }
     }
 }

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace PelnoTra
 {
     /// <summary>
@@ -7,12 +9,20 @@ namespace PelnoTra
     {
         public UniScene.ActionCmdController actionCmdController = null;
 
-        public void MountPetUp(uint petId)
+        /// <summary>
+        /// Gets on the pet petId as its mount (the mount model is the pet's).
+        /// </summary>
+        public virtual void MountPetUp(uint petId)
         {
+            props.SetBaseProp(RolebaseAttribute.MountModelID, (int)petId);
         }
 
-        public void MountDown(float x, float y)
+        /// <summary>
+        /// Gets off the mount, standing at (x, y).
+        /// </summary>
+        public virtual void MountDown(float x, float y)
         {
+            RayCastToGroundXOZ(new Vector2(x, y));
         }
     }
 }

@@ -68,7 +68,8 @@ namespace PelnoTra
                 NetMessageReg.Bind<GS2U_BattleStartSec>(OnNetMessage),
                 NetMessageReg.Bind<GS2U_PlayerInitEnd>(OnNetMessage),
                 NetMessageReg.Bind<GS2U_GetRewardUpdateResource>(OnNetMessage),
-                NetMessageReg.Bind<GS2U_GuildList>(OnNetMessage));
+                NetMessageReg.Bind<GS2U_GuildList>(OnNetMessage),
+                NetMessageReg.Bind<GS2U_BroadcastAppear>(OnNetMessage));
         }
 
         void OnDestroy()

@@ -21,6 +21,10 @@ namespace PelnoTra
         }
 
         public Character owner = null;
+        /// <summary>
+        /// The code of the entity the skills are cast at (the selected one); 0 for none.
+        /// </summary>
+        public ulong target = 0;
         public List<byte> hangUpSkillSlot = new List<byte>();
         /// <summary>
         /// The skills that have a cooldown on record; GetSkillCD tells how much is left.
@@ -53,10 +57,14 @@ namespace PelnoTra
         }
 
         /// <summary>
-        /// The entity with this code has left the scene. The component keeps no targets yet.
+        /// The entity with this code has left the scene: it is no longer the skills' target.
         /// </summary>
         public void TargetDisapper(ulong code)
         {
+            if (target == code)
+            {
+                target = 0;
+            }
         }
 
         public bool Contains(uint skillId)

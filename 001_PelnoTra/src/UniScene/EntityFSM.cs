@@ -1,13 +1,19 @@
 namespace UniScene
 {
     /// <summary>
-    /// An entity's behaviour state machine.
+    /// An entity's behaviour state machine: the state it is in (0 before the first transition).
     /// </summary>
     public class EntityFSM
     {
+        public uint currentState = 0;
+
+        /// <summary>
+        /// Enters the state; args are the state's own (none of the states here takes any).
+        /// </summary>
         public bool TransTo(uint state, object args)
         {
-            return false;
+            currentState = state;
+            return true;
         }
     }
 }
