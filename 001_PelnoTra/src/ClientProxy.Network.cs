@@ -3,8 +3,8 @@ using Network;
 
 /// <summary>
 /// ClientProxy's part in joining the server: the managers' start, the connection to the
-/// settings' server, the login with the settings' account, and the received messages' dispatch
-/// each frame.
+/// settings' server, the login with the settings' account, the received messages' dispatch each
+/// frame, and the managers' end.
 /// </summary>
 public partial class ClientProxy
 {
@@ -26,5 +26,16 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+    }
+
+    /// <summary>
+    /// The end of the managers' life: their handlers go, and so does the connection.
+    /// </summary>
+    void OnDestroy()
+    {
+        Singleton<LoginLogic>.Instance.Uninitialize();
+        Singleton<ErrorManager>.Instance.Uninitialize();
+        Singleton<GameObjectPool>.Instance.Uninitialize();
+        Networker.Instance.Close();
     }
 }
