@@ -21,6 +21,7 @@ namespace Client.Tests
 
         public void Dispose()
         {
+            StopManagers();
             EngineLoop.Reset();
             ClientProxy.sharedInstance = null;
             Environment.SetEnvironmentVariable("CLIENT_DATA_DIR", null);
@@ -33,8 +34,20 @@ namespace Client.Tests
             new GameObject("Start").AddComponent<Start>();
         }
 
+        // The managers the proxy started are process-wide: stop them as the program's end would.
+        private static void StopManagers()
+        {
+            Singleton<ErrorManager>.Instance.Uninitialize();
+            Singleton<LoginLogic>.Instance.Uninitialize();
+            Singleton<SkillManager>.Instance.Uninitialize();
+            Singleton<TransformManager>.Instance.Uninitialize();
+            Singleton<GameSettingData>.Instance.Uninitialize();
+            Game.Sig.scene.emit_QuitToLogin();
+        }
+
         private static void Restart()
         {
+            StopManagers();
             PlayerPrefs.Save();
             EngineLoop.Reset();
             ClientProxy.sharedInstance = null;

@@ -47,6 +47,7 @@ namespace Client.Tests
             Networker.Instance.Close();
             Singleton<LoginLogic>.Instance.Uninitialize();
             m_server.Stop();
+            WorldState.activeScene = null;
         }
 
         static void PumpUntil(Func<bool> done)
