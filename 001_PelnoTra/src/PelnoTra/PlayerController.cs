@@ -15,6 +15,7 @@ namespace PelnoTra
 
         public PlayerBT.Blackboard blackboard = null;
         public LocalPlayer host = null;
+        private float m_freezeEnd = 0;
 
         public PlayerController(LocalPlayer host, PlayerBT.Blackboard blackboard)
         {
@@ -27,7 +28,19 @@ namespace PelnoTra
         /// </summary>
         public void Move(Vector2 dir)
         {
-            moveDirection = dir;
+            if (Time.time >= m_freezeEnd)
+            {
+                moveDirection = dir;
+            }
+        }
+
+        /// <summary>
+        /// Stops the player and takes no move for period seconds.
+        /// </summary>
+        public void FreezeInput(float period)
+        {
+            StopAction();
+            m_freezeEnd = Time.time + period;
         }
 
         public void StopAction()

@@ -7,7 +7,7 @@ namespace PelnoTra.PlayerBT
     /// What the local player's behaviour reads and writes: whether auto-battle is on and where it
     /// is locked, the player's pending inputs, and the flags of the auto-battle wait.
     /// </summary>
-    public partial class Blackboard
+    public class Blackboard
     {
         public enum InputPriorityType
         {
@@ -79,6 +79,27 @@ namespace PelnoTra.PlayerBT
         public void Clean_AllAutoMissFlag()
         {
             autoMissTargets.Clear();
+        }
+
+        /// <summary>
+        /// Forgets the fight: the given-up targets and the held inputs.
+        /// </summary>
+        public void EraseCombat()
+        {
+            autoMissTargets.Clear();
+            m_inputs.Clear();
+        }
+
+        /// <summary>
+        /// Forgets everything, auto-battle included (without telling the signal: the player is
+        /// being reset).
+        /// </summary>
+        public void EraseAll()
+        {
+            EraseCombat();
+            m_autoAttack = false;
+            m_waitTimeHangOver = true;
+            m_moveToBreak = false;
         }
 
         public void Write_AutoAttack()
