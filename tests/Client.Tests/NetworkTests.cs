@@ -22,6 +22,7 @@ namespace Client.Tests
             m_server.Log = (string line) => { };
             m_server.Start(0);
             WorldState.activeScene = null;
+            LPersistentData.m_talentValue = null;
         }
 
         public void Dispose()
@@ -96,6 +97,9 @@ namespace Client.Tests
                 {
                     Assert.Contains("recv U2GS_Login m_account=tester", serverLog);
                 }
+
+                m_server.Push(new GS2U_TalentInitAck());
+                PumpUntil(() => LPersistentData.m_talentValue != null);
             }
             finally
             {
