@@ -215,6 +215,14 @@ namespace UnityEngine
             if (sprite != null)
             {
                 sb.Append(" sprite=").Append(sprite.spriteName);
+                if (sprite.fillAmount < 1f)
+                {
+                    sb.Append(" fill=").Append(sprite.fillAmount.ToString("0.00", CultureInfo.InvariantCulture));
+                }
+                if (sprite.color != Color.white)
+                {
+                    sb.Append(" color=").Append(sprite.color.ToString());
+                }
             }
             Output.WriteLine(sb.ToString());
             foreach (Transform child in go.transform.m_children)
