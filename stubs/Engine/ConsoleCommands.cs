@@ -206,6 +206,13 @@ namespace UnityEngine
             {
                 sb.Append(" [").Append(types).Append(']');
             }
+            Vector3 pos = go.transform.localPosition;
+            if (pos != Vector3.zero)
+            {
+                sb.Append(" pos=(").Append(pos.x.ToString("0.##", CultureInfo.InvariantCulture)).Append(", ")
+                    .Append(pos.y.ToString("0.##", CultureInfo.InvariantCulture)).Append(", ")
+                    .Append(pos.z.ToString("0.##", CultureInfo.InvariantCulture)).Append(')');
+            }
             UILabel label = go.GetComponent<UILabel>();
             if (label != null)
             {
