@@ -34,10 +34,15 @@ public partial class ClientProxy
     }
 
     /// <summary>
-    /// The end of the managers' life: their handlers go, and so does the connection.
+    /// The managers stop with the proxy, so a new proxy does not register their handlers twice;
+    /// the connection goes too.
     /// </summary>
     void OnDestroy()
     {
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<TransformManager>.Instance.Uninitialize();
+        Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
         Singleton<ErrorManager>.Instance.Uninitialize();
         Singleton<GameObjectPool>.Instance.Uninitialize();

@@ -198,7 +198,7 @@ public class MainPanel : UIScene
             m_mainLeft.Destroy();
             m_mainRight.Destroy();
             m_itemUse.Destroy();
-            m_mainPanel = null;
+            m_mainPanel = m_mainPanel == this ? null : m_mainPanel;
             m_tempBtnActive = false;
         }
         catch (Exception)
