@@ -45,6 +45,34 @@ namespace Network.Messages
         // Friends (2200-2299)
 
         // Marriage (2300-2499)
+        MSG_GS2U_MarriageBaseInfo_Ack = 2300,
+        MSG_GS2U_MarriageBuild_AskAnother = 2301,
+        MSG_GS2U_MarriageBuild_Ack = 2302,
+        MSG_GS2U_MarriageCancel_AskAnother = 2303,
+        MSG_GS2U_MarriageCancel_AskForPay = 2304,
+        MSG_GS2U_MarriageCancel_Ack = 2305,
+        MSG_GS2U_MarriageEngagementList_Ack = 2306,
+        MSG_GS2U_MarriageEngagementBuild_AskAnother = 2307,
+        MSG_GS2U_MarriageEngagementBuild_Ack = 2308,
+        MSG_GS2U_MarriageEngagementCancel_Ack = 2309,
+        MSG_GS2U_MarriageWeddingFlower_Ack = 2310,
+        MSG_GS2U_MarriageWeddingBelessing_Ack = 2311,
+        MSG_GS2U_MarriageWeddingGiftCount_Ack = 2312,
+        MSG_GS2U_MarriageWeddingBegin_Sync = 2313,
+        MSG_GS2U_MarriageFastrackInfo_Sync = 2314,
+        MSG_GS2U_MarriageFastrack_Collect_1_Begin_Ack = 2315,
+        MSG_GS2U_MarriageFastrackPEnd_Sync = 2316,
+        MSG_GS2U_MarriageFastrackPBegin_Sync = 2317,
+        MSG_GS2U_MarriageFastrackCreate_AskAnother = 2318,
+        MSG_GS2U_MarriageFastrackCreate_Ack = 2319,
+        MSG_GS2U_MarriageFastrackAllEnd_Sync = 2320,
+        MSG_GS2U_MarriageDance_Ack = 2321,
+        MSG_U2GS_MarriageBuild_AnotherReply = 2322,
+        MSG_U2GS_MarriageCancel_AnotherReply = 2323,
+        MSG_U2GS_MarriageCancel_ReplyToPay = 2324,
+        MSG_U2GS_MarriageEngagementBuild_AnotherReply = 2325,
+        MSG_U2GS_MarriageFastrackCreate_AnotherReply = 2326,
+        MSG_U2GS_MarriageDance_Request = 2327,
 
         // Cross-server arena (2500-2699)
 
