@@ -6,7 +6,6 @@ using ErrCodeEnum = GameLogic.ErrorCode;
 using StringIntKVDict = System.Collections.Generic.Dictionary<string, GameLogic.ErrorDesc.Desc>;
 using ErrorCodeDescTable = System.Collections.Generic.Dictionary<int, GameLogic.ErrorDesc.Desc>;
 using System.Collections.Generic;
-using Logic;
 
 namespace Locale
 {
