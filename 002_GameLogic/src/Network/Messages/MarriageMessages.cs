@@ -51,7 +51,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The marriage state of the player: wedding day, ring experience and level, teleport cooldown and the partner.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageBaseInfo_Ack : BaseMessage
     {
@@ -79,20 +78,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageBaseInfo_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_UInt64(writer, this.m_weddingDay);
-            MessageSerializer.Write_UInt32(writer, this.m_weddingRingExp);
-            MessageSerializer.Write_UInt32(writer, this.m_weddingRingLv);
-            MessageSerializer.Write_UInt32(writer, this.m_teleportationCD);
-            MessageSerializer.Write_UInt64(writer, this.m_partnerRoleID);
-            MessageSerializer.Write_String(writer, this.m_partnerRoleName);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -110,7 +95,6 @@ namespace Network.Messages
 
     /// <summary>
     /// Another player proposes; the answer is due within m_timeWait seconds.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageBuild_AskAnother : BaseMessage
     {
@@ -134,16 +118,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageBuild_AskAnother;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_String(writer, this.m_suitorRoleName);
-            MessageSerializer.Write_UInt32(writer, this.m_timeWait);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -157,7 +131,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The marriage is built.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageBuild_Ack : BaseMessage
     {
@@ -179,14 +152,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageBuild_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -198,7 +163,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The partner asks for a divorce; the answer is due within m_timeWait seconds.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageCancel_AskAnother : BaseMessage
     {
@@ -222,16 +186,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageCancel_AskAnother;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_String(writer, this.m_proposerRoleName);
-            MessageSerializer.Write_UInt32(writer, this.m_timeWait);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -245,7 +199,6 @@ namespace Network.Messages
 
     /// <summary>
     /// A one-sided divorce costs m_costCoinNumber in-game coins; the answer is due within m_timeWait seconds.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageCancel_AskForPay : BaseMessage
     {
@@ -269,16 +222,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageCancel_AskForPay;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_UInt32(writer, this.m_costCoinNumber);
-            MessageSerializer.Write_UInt32(writer, this.m_timeWait);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -292,7 +235,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The marriage is cancelled.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageCancel_Ack : BaseMessage
     {
@@ -314,14 +256,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageCancel_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -333,7 +267,6 @@ namespace Network.Messages
 
     /// <summary>
     /// Every booked wedding.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageEngagementList_Ack : BaseMessage
     {
@@ -356,15 +289,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageEngagementList_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.WriteList(writer, this.m_engagementList);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -377,7 +301,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The partner books a wedding: m_weddingID is its day in seconds since 1970, its last two digits the WeddingTime slot.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageEngagementBuild_AskAnother : BaseMessage
     {
@@ -402,17 +325,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageEngagementBuild_AskAnother;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_UInt32(writer, this.m_weddingID);
-            MessageSerializer.Write_String(writer, this.m_suitorRoleName);
-            MessageSerializer.Write_UInt32(writer, this.m_timeWait);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -427,7 +339,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The wedding is booked.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageEngagementBuild_Ack : BaseMessage
     {
@@ -449,14 +360,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageEngagementBuild_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -468,7 +371,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The booking is cancelled.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageEngagementCancel_Ack : BaseMessage
     {
@@ -490,14 +392,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageEngagementCancel_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -509,7 +403,6 @@ namespace Network.Messages
 
     /// <summary>
     /// Flowers were thrown at the running wedding.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageWeddingFlower_Ack : BaseMessage
     {
@@ -531,14 +424,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageWeddingFlower_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -550,7 +435,6 @@ namespace Network.Messages
 
     /// <summary>
     /// A blessing for the running wedding.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageWeddingBelessing_Ack : BaseMessage
     {
@@ -573,15 +457,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageWeddingBelessing_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_String(writer, this.m_belessing);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -594,7 +469,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The flowers and candies given at the running wedding.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageWeddingGiftCount_Ack : BaseMessage
     {
@@ -618,16 +492,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageWeddingGiftCount_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_UInt32(writer, this.m_countFlowers);
-            MessageSerializer.Write_UInt32(writer, this.m_countCandies);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -641,7 +505,6 @@ namespace Network.Messages
 
     /// <summary>
     /// A wedding begins.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageWeddingBegin_Sync : BaseMessage
     {
@@ -664,15 +527,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageWeddingBegin_Sync;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            this.m_engagement.Serialize(writer);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -685,7 +539,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The state of the couple event: its current mod type, progress and seconds left.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrackInfo_Sync : BaseMessage
     {
@@ -710,17 +563,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrackInfo_Sync;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_Byte(writer, this.m_modType);
-            MessageSerializer.Write_UInt32(writer, this.m_progress);
-            MessageSerializer.Write_UInt32(writer, this.m_timeLeft);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -735,7 +577,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The collecting of the couple event began; it takes m_timeWait seconds.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrack_Collect_1_Begin_Ack : BaseMessage
     {
@@ -758,15 +599,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrack_Collect_1_Begin_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_UInt32(writer, this.m_timeWait);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -779,7 +611,6 @@ namespace Network.Messages
 
     /// <summary>
     /// A part of the couple event ended, changing the progress by m_progressDelta.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrackPEnd_Sync : BaseMessage
     {
@@ -803,16 +634,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrackPEnd_Sync;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_Byte(writer, this.m_modType);
-            MessageSerializer.Write_Int32(writer, this.m_progressDelta);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -826,7 +647,6 @@ namespace Network.Messages
 
     /// <summary>
     /// A part of the couple event began.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrackPBegin_Sync : BaseMessage
     {
@@ -848,14 +668,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrackPBegin_Sync;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -867,7 +679,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The partner invites the player to the couple event.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrackCreate_AskAnother : BaseMessage
     {
@@ -890,15 +701,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrackCreate_AskAnother;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_String(writer, this.m_roleName);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -911,7 +713,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The couple event is created.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrackCreate_Ack : BaseMessage
     {
@@ -933,14 +734,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrackCreate_Ack;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -952,7 +745,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The couple event ended: m_success tells whether it was completed, m_progress the progress reached.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageFastrackAllEnd_Sync : BaseMessage
     {
@@ -976,16 +768,6 @@ namespace Network.Messages
             return MessageType.MSG_GS2U_MarriageFastrackAllEnd_Sync;
         }
 
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_Boolean(writer, this.m_success);
-            MessageSerializer.Write_UInt32(writer, this.m_progress);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
-        }
-
         public override int Deserialize(BinaryReader reader)
         {
             long totalBytesNum = reader.BaseStream.Position;
@@ -999,7 +781,6 @@ namespace Network.Messages
 
     /// <summary>
     /// The wedding dance is turned on or off.
-    /// Serialize writes the same fields, for the game server stand-in.
     /// </summary>
     public class GS2U_MarriageDance_Ack : BaseMessage
     {
@@ -1020,15 +801,6 @@ namespace Network.Messages
         public override MessageType GetId()
         {
             return MessageType.MSG_GS2U_MarriageDance_Ack;
-        }
-
-        public override int Serialize(BinaryWriter writer)
-        {
-            long totalBytesNum = writer.BaseStream.Position;
-
-            MessageSerializer.Write_Boolean(writer, this.m_flag);
-
-            return (int)(writer.BaseStream.Position - totalBytesNum);
         }
 
         public override int Deserialize(BinaryReader reader)
