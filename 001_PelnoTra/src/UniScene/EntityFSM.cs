@@ -9,5 +9,20 @@ namespace UniScene
         {
             return false;
         }
+
+        public EntityState state = EntityState._Begin;
+
+        /// <summary>
+        /// Moves to the state; false when already in it.
+        /// </summary>
+        public bool TryTransTo(EntityState to, object args)
+        {
+            if (state == to)
+            {
+                return false;
+            }
+            state = to;
+            return true;
+        }
     }
 }
