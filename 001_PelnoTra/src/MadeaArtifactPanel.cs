@@ -53,21 +53,21 @@ public class MadeaArtifactPanel : MakeResTemp
             for (int j = 0; j < ids.Count; j++)
             {
                 ItemTinker tinkerSetting = ItemTinker.Get(ids[j]);
-                // This is read before the null check below, so a missing setting throws here.
-                m_maxLevel = GetMaxLevelByCareer(tinkerSetting.Occupation);
                 //不能被角色使用  不显示
                 if (tinkerSetting != null && ItemCheck.CheckEquipCareer(tinkerSetting.Occupation)
                     && tinkerSetting.sourceType == 3)
                 {
-                    // An entry is listed if it is not owned, or if it is an unowned entry at the
+                    m_maxLevel = GetMaxLevelByCareer(tinkerSetting.Occupation);
+                    // An entry is listed if it is not owned, or if it is an owned entry at the
                     // career's max level.
                     if (IsShow((uint)tinkerSetting.itemid) || IsMaxLevelAndShow((uint)tinkerSetting.itemid,tinkerSetting.ordernum, tinkerSetting.Occupation))
                     {
-                        // Returning here also skips ResetPosition at the end.
                         if (m_flagNum >= 6)
                         {
-                            return;
+                            break;
                         }
+                        // IsShow may have added owned ids since the first pass sorted them.
+                        m_haveGet.Sort();
                         if (m_haveGet.Count > 0)
                         {
                             // Compares against the largest owned id, because m_haveGet is sorted.

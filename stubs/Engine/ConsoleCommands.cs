@@ -5,7 +5,7 @@
 //   press PATH        OnPress(true)            release PATH   OnPress(false)
 //   drag PATH DX DY   OnDrag(DX, DY)           type PATH TEXT the UIInput's value becomes TEXT
 //   dump [PATH]       the active objects (all, or PATH and below), one a line, indented, with each
-//                     label's text and sprite's name
+//                     label's text and sprite's name, and scale=0 on those scaled to nothing
 //   frames N          runs N frames            quit           ends the run
 // PATH is as for GameObject.Find (a leading '/' is optional). A bad command or path prints an error line.
 using System;
@@ -215,6 +215,11 @@ namespace UnityEngine
             if (sprite != null)
             {
                 sb.Append(" sprite=").Append(sprite.spriteName);
+            }
+            // The UI toolkit draws nothing of an object scaled to zero (a hidden mark or template).
+            if (go.transform.localScale == Vector3.zero)
+            {
+                sb.Append(" scale=0");
             }
             Output.WriteLine(sb.ToString());
             foreach (Transform child in go.transform.m_children)

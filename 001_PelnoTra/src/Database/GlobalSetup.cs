@@ -27,7 +27,7 @@ namespace Database
             return value;
         }
 
-        public T Get<T>(int index)
+        public T Get<T>(int index = 0)
         {
             return (T) Convert.ChangeType(m_items[index].Trim(), typeof(T), CultureInfo.InvariantCulture);
         }

@@ -1,17 +1,14 @@
 namespace Database
 {
     /// <summary>
-    /// An item.
+    /// An item (table Item): its name, the text shown when it is used, and what using it does.
     /// </summary>
-    public class Item
+    public class Item : Table<Item>
     {
+        public int id;
+        public string name;
         public string txt;
         public int useType;
         public int useParam1;
-
-        public static Item Get(int id)
-        {
-            return null;
-        }
     }
 }

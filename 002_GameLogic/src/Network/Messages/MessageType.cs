@@ -135,6 +135,8 @@ namespace Network.Messages
         // Capture battlefield (2700-2899)
 
         // Crafting (2900-2999)
+        MSG_U2GS_ItemTinker = 2900,
+        MSG_GS2U_BackpackInfo = 2901,
 
         // Welfare and shop (3000-3199)
 
