@@ -97,8 +97,38 @@ namespace Network.Messages
         MSG_U2GS_SendDeviceInfo = 1152,
 
         // Teams (2000-2199)
+        MSG_GS2U_TeamInfo = 2000,
+        MSG_GS2U_BeenInviteTeam = 2001,
+        MSG_GS2U_AddTeamMemberInfo = 2002,
+        MSG_GS2U_DelTeammateInfo = 2003,
+        MSG_GS2U_TeammateLeaveAwayTeam = 2004,
+        MSG_GS2U_TeamChangeLeader = 2005,
+        MSG_GS2U_KickOutByLeader = 2006,
+        MSG_GS2U_TeamDisbanded = 2007,
+        MSG_GS2U_NearTeamInfo = 2008,
+        MSG_GS2U_TeamMemberOnline = 2009,
+        MSG_GS2U_TeamMemberOffline = 2010,
+        MSG_GS2U_TeamMemberExtInfo = 2011,
+        MSG_GS2U_TeammateLocation = 2012,
+        MSG_GS2U_RequestFightingCapacity = 2013,
+        MSG_GS2U_FastTeamAck = 2014,
+        MSG_GS2U_FastTeamSucc = 2015,
+        MSG_GS2U_GatherTeammate = 2016,
+        MSG_GS2U_TeammateFollowState = 2017,
+        MSG_GS2U_FollowState = 2018,
+        MSG_U2GS_OperateTeam = 2100,
+        MSG_U2GS_AckInviteTeam = 2101,
+        MSG_U2GS_RequestNearByTeamInfo = 2102,
+        MSG_U2GS_LeaveAwayTeam = 2103,
+        MSG_U2GS_RequestFightingCapacity = 2104,
+        MSG_U2GS_GatherTeammate = 2105,
+        MSG_U2GS_FollowState = 2106,
+        MSG_U2GS_IsOpenMapPanel = 2107,
 
         // Friends (2200-2299)
+        MSG_GS2U_LoadFriendInfoList = 2200,
+        MSG_GS2U_LoadNearByFriendInfoList = 2201,
+        MSG_U2GS_AddFriend = 2250,
 
         // Marriage (2300-2499)
         MSG_GS2U_MarriageBaseInfo_Ack = 2300,
@@ -139,8 +169,21 @@ namespace Network.Messages
         // Welfare and shop (3000-3199)
 
         // HUD and skills (3200-3399)
+        MSG_U2GS_UseSkillRequest = 3200,
+        MSG_GS2U_InitiativeSkillSlotInfo = 3201,
+        MSG_GS2U_ChangeSkillSlotInfo = 3202,
+        MSG_GS2U_SkillCD = 3203,
+        MSG_GS2U_SkillSaveNumber = 3204,
+        MSG_GS2U_OpenSkillSlot = 3205,
+        MSG_GS2U_HangUpSkillSlot = 3206,
+        MSG_GS2U_TransformInfo = 3207,
+        MSG_GS2U_Chatinfo = 3208,
+        MSG_GS2U_RespChatVoice = 3209,
+        MSG_GS2U_RespChatVoiceError = 3210,
 
         // Screens and systems (3400-3799)
+        MSG_GS2U_PlayerSettingData = 3790,
+        MSG_U2GS_ChangePlayerSetting = 3791,
 
     }
 }
