@@ -47,6 +47,16 @@ namespace Network.Messages
         // Marriage (2300-2499)
 
         // Cross-server arena (2500-2699)
+        MSG_GS2U_UpdateArenaTeamMember = 2500,
+        MSG_DeleteArenaTeamMember = 2501,
+        MSG_GS2U_ArenaRoleDead = 2502,
+        MSG_GS2U_ArenaBattleList = 2503,
+        MSG_CrosArenaMatch = 2504,
+        MSG_ArenaTeamMemberPrepare = 2505,
+        MSG_GS2U_CrosArenaBattleRanks = 2506,
+        MSG_GS2U_CrosArenaBattleHighRanks = 2507,
+        MSG_U2GS_ReadyArena = 2508,
+        MSG_U2GS_AddArenaTeamMember = 2509,
 
         // Capture battlefield (2700-2899)
 
