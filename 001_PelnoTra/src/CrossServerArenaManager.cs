@@ -332,7 +332,7 @@ public class CrossServerArenaManager : Singleton<CrossServerArenaManager>
             }
             // The capture info panel opens only on a cross-capture map. mapId stays 0 with no
             // active scene, and then map stays null.
-            if (MapUtil.MapIsCrossCapture(map))
+            if (MapUtil.MapIsCrossSerCapture(map))
             {
                 var captureCap = CrossSerCapture.CrossSerCapInfoPanel.Open();
                 if (captureCap != null)
@@ -616,7 +616,7 @@ public class CrossServerArenaManager : Singleton<CrossServerArenaManager>
                 if (setupData != null && setupData.setpara != null)
                 {
                     int count = setupData.setpara.GetArrayCount();
-                    // Sized from the raw count, so malformed rows leave null slots.
+                    // Sized from the raw count, so malformed rows leave null slots; the sort moves them to the end.
                     arenaStageData = new ArenaStageData[count];
                     for (int i = 0; i < count; i++)
                     {
@@ -636,7 +636,7 @@ public class CrossServerArenaManager : Singleton<CrossServerArenaManager>
                 {
                     for (int k = 0; k < arenaStageData.Length - j - 1; k++)
                     {
-                        if (arenaStageData[k].stageValue > arenaStageData[k + 1].stageValue)
+                        if (arenaStageData[k + 1] != null && (arenaStageData[k] == null || arenaStageData[k].stageValue > arenaStageData[k + 1].stageValue))
                         {
                             ArenaStageData value = arenaStageData[k];
                             arenaStageData[k] = arenaStageData[k + 1];

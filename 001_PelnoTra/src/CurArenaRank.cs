@@ -64,7 +64,7 @@ public class CurArenaRank : MonoBehaviour
         {
             while (loadNum < infoList.Count)
             {
-                var temp = infoList[loadNum];
+                var temp = infoList[loadNum++];
                 if (temp != null)
                 {
                     // rank
@@ -96,11 +96,10 @@ public class CurArenaRank : MonoBehaviour
                     if (item != null)
                     {
                         // Position uses loadNum, so a skipped null entry leaves a gap.
-                        item.transform.localPosition = new Vector3(0, -loadNum * spaceIng);
+                        item.transform.localPosition = new Vector3(0, -(loadNum - 1) * spaceIng);
                         yield return new WaitForEndOfFrame();
                     }
                 }
-                loadNum++;
             }
         }
 
@@ -143,7 +142,7 @@ public class CurArenaRank : MonoBehaviour
 
     void SetLpRankDesc(List<CrosArenaBattleRank> info)
     {
-        ulong lpId = LPersistentData.lpRoleId;
+        ulong lpId = PelnoTra.LPersistentData.lpRoleId;
         CrosArenaBattleRank lpInfo = null;
         if (info != null)
         {

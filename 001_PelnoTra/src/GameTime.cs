@@ -9,4 +9,16 @@ public static class GameTime
     {
         get { return (ulong) DateTimeOffset.UtcNow.ToUnixTimeSeconds(); }
     }
+
+    /// <summary>The local date and time of a server time (seconds since 1970-01-01 UTC).</summary>
+    public static DateTime GetDataTimeBySerTime(ulong serverTime)
+    {
+        return DateTimeOffset.FromUnixTimeSeconds((long)serverTime).LocalDateTime;
+    }
+
+    /// <summary>The date as year-month-day, e.g. 2024-03-09.</summary>
+    public static string GetTimeYMD(DateTime time)
+    {
+        return time.ToString("yyyy-MM-dd");
+    }
 }

@@ -60,7 +60,7 @@ public class HistoryArenaRank : MonoBehaviour
         {
             while (loadNum < infoList.Count)
             {
-                CrosArenaBattleHighRank temp = infoList[loadNum];
+                CrosArenaBattleHighRank temp = infoList[loadNum++];
                 if (temp != null)
                 {
                     // time
@@ -79,11 +79,10 @@ public class HistoryArenaRank : MonoBehaviour
                     GameObject item = NGUITools.AddChild(m_rankListParent, m_rankCloneItem);
                     if (item != null)
                     {
-                        item.transform.localPosition = new Vector3(0, -loadNum * spaceIng);
+                        item.transform.localPosition = new Vector3(0, -(loadNum - 1) * spaceIng);
                         yield return new WaitForEndOfFrame();
                     }
                 }
-                loadNum++;
             }
         }
 
@@ -126,7 +125,7 @@ public class HistoryArenaRank : MonoBehaviour
     /// </summary>
     void SetLpRankDesc(List<CrosArenaBattleHighRank> info)
     {
-        ulong lpId = LPersistentData.lpRoleId;
+        ulong lpId = PelnoTra.LPersistentData.lpRoleId;
         int lpCount = 0;
         if (info != null)
         {

@@ -117,9 +117,8 @@ namespace CrossSerCapture
             {
                 autoExtendTime = globalSetup.setpara.Get<float>();
             }
-            // The first call runs at time 0, but AutoExtend cancels itself, so collapsing
-            // effectively happens immediately and only once.
-            InvokeRepeating("AutoExtend", 0.0f, autoExtendTime);
+            // Collapses the bar once, after that delay.
+            Invoke("AutoExtend", autoExtendTime);
 
             // Level stays 0 when role props are not yet loaded, so the lookup then uses the
             // level-0 row.
@@ -197,9 +196,8 @@ namespace CrossSerCapture
             {
                 CancelInvoke("AutoExtend");
             }
-            // The flag is forced to false so the toggle below flips it to true. As a result this
-            // call expands the bar rather than collapsing it.
-            m_isExpandCurInfo = false;
+            // The flag is forced to true so the toggle below flips it to false: the bar collapses.
+            m_isExpandCurInfo = true;
             OnButtonExpandCurInfo(null);
         }
 
@@ -243,9 +241,9 @@ namespace CrossSerCapture
                 if (m_curTime > 0)
                 {
                     int cd = m_curTime - (int)Time.unscaledTime;
-                    // Once the time has passed, the clock is disabled for the following ticks.
-                    // This tick still formats the negative remainder.
-                    if (cd < 0) m_curTime = 0;
+                    // Once the time has passed, this tick shows 00:00 and the clock is disabled for
+                    // the following ticks.
+                    if (cd < 0) cd = m_curTime = 0;
                     // Only minutes and seconds are shown: 3725 s leaves 125 s after the modulo,
                     // which displays as 02:05.
                     cd = cd % 3600;

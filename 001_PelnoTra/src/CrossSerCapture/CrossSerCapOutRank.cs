@@ -97,7 +97,7 @@ namespace CrossSerCapture
                 var label = node.Find("0").GetComponent<UILabel>();
 
                 // Ranks 1 to 3 show a medal sprite instead of a number.
-                if (info.m_rankID <= 3)
+                if (info.m_rankID > 0 && info.m_rankID <= 3)
                 {
                     label.text = string.Empty;
                     icon.gameObject.SetActive(true);

@@ -322,7 +322,7 @@ namespace PelnoTra
 
 					case CollectType.CrosSerBox:
 						Network.Messages.GS2U_InterPlayerIncome crossInfo = 
-							Singleton<Common.Hellgate.CrossServerArenaManager>.Instance.CaptureBattleData;
+							Singleton<CrossServerArenaManager>.Instance.CaptureBattleData;
 						int mapid = 0;
 						if(WorldState.activeScene!=null)
 						{

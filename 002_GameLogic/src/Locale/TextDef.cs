@@ -89,5 +89,12 @@ namespace Locale
         UI_NeedTransformTask = 1081,
         Ui_PlayerNotOnList = 1082,
         Ui_PhysicsLess = 1083,
+        // Arena and capture screens (1300-1349)
+        EquipCareer_1 = 1300,
+        EquipCareer_2 = 1301,
+        EquipCareer_3 = 1302,
+        OperateCD_TooFast = 1303,
+        ArenaResult_Win = 1304,
+        ArenaResult_Lose = 1305,
     }
 }

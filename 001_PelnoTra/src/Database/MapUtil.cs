@@ -1,0 +1,14 @@
+namespace Database
+{
+    /// <summary>
+    /// Questions about a map's kind. A null map is of no kind.
+    /// </summary>
+    public static class MapUtil
+    {
+        /// <summary>True on the maps of the cross-server capture battlefield.</summary>
+        public static bool MapIsCrossSerCapture(Mapsetting map)
+        {
+            return map != null && map.GetMapType() == TMapType.CrossSerCapture;
+        }
+    }
+}
