@@ -81,6 +81,10 @@ namespace Daily
             }
         }
 
+        public void OpenOrCloseTemporaryPanel(Database.Mapsetting preMap, Database.Mapsetting curMap)
+        {
+        }
+
         private static bool IsRunning(DailyActivity row)
         {
             int now = (int)GameTime.GetDataTimeBySerTime(GameTime.GetCurTime).TimeOfDay.TotalSeconds;

@@ -5,6 +5,16 @@ namespace Database
     /// </summary>
     public static class MapUtil
     {
+        public static bool MapIsFumo(Mapsetting map)
+        {
+            return false;
+        }
+
+        public static bool MapIsArtifactMake(Mapsetting map)
+        {
+            return false;
+        }
+
         /// <summary>True on the maps of the cross-server capture battlefield.</summary>
         public static bool MapIsCrossSerCapture(Mapsetting map)
         {

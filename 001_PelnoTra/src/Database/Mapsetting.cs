@@ -1,17 +1,6 @@
 namespace Database
 {
     /// <summary>
-    /// The kind of a map (the type column of data/Mapsetting.txt).
-    /// </summary>
-    public enum TMapType
-    {
-        Normal = 0,
-        CampBattle = 1,
-        PlanesBattle = 2,
-        CrossSerCapture = 3,
-    }
-
-    /// <summary>
     /// One map of the game (data/Mapsetting.txt), keyed by map id.
     /// </summary>
     public class Mapsetting : Table<Mapsetting>
@@ -20,6 +9,7 @@ namespace Database
         public string name;
         public string show_name;
         public int type;
+        public int subtype;
 
         public TMapType GetMapType()
         {

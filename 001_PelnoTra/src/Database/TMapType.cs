@@ -1,0 +1,13 @@
+namespace Database
+{
+    /// <summary>
+    /// A map's kind (the type column of data/Mapsetting.txt).
+    /// </summary>
+    public enum TMapType
+    {
+        Normal = 0,
+        CampBattle = 1,
+        PlanesBattle = 2,
+        CrossSerCapture = 3,
+    }
+}
