@@ -12,6 +12,8 @@ public partial class ClientProxy
     {
         Singleton<ErrorManager>.Instance.Initialize();
         Singleton<LoginLogic>.Instance.Initialize();
+        Singleton<SkillManager>.Instance.Initialize();
+        Singleton<TransformManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()

@@ -42,12 +42,17 @@ public partial class LoginLogic : Singleton<LoginLogic>
         LPersistentData.lpRoleId = msg.m_roleID;
         LPersistentData.playerCode = msg.m_code;
         LPersistentData.props = props;
+        LPersistentData.skillStatus = new SkillComponent();
+        LPersistentData.skillCache = new SkillCache();
+        LPersistentData.backboard = new PelnoTra.PlayerBT.Blackboard();
 
         GameObject root = new GameObject("Scene");
         PelnoTra.Scene scene = root.AddComponent<PelnoTra.Scene>();
         scene.mapId = (int)msg.m_mapId;
         WorldState.activeScene = scene;
         scene.CreateLocalPlayer(msg.m_code, msg.m_x, msg.m_y);
+        Singleton<Common.UIManager>.Instance.OpenScene<MainPanel>("UI/Panel/MainPanel/MainPanel", true, true);
+        Game.Sig.scene.emit_EnterScene(scene.mapId);
         Debug.Log(string.Format("LoginLogic: {0} entered map {1}", msg.m_name, msg.m_mapId));
     }
 }

@@ -20,5 +20,11 @@ namespace Database
         {
             return map != null && map.GetMapType() == TMapType.CrossSerCapture;
         }
+
+        /// <summary>True on arena maps.</summary>
+        public static bool MapIsArena(Mapsetting map)
+        {
+            return map != null && map.GetMapType() == TMapType.Arena;
+        }
     }
 }

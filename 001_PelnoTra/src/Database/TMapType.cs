@@ -9,5 +9,6 @@ namespace Database
         CampBattle = 1,
         PlanesBattle = 2,
         CrossSerCapture = 3,
+        Arena = 4,
     }
 }

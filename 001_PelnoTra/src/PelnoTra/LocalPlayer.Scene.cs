@@ -7,12 +7,9 @@ namespace PelnoTra
     /// </summary>
     public partial class LocalPlayer
     {
-        public SkillCache skillCache = null;
-        public SkillComponent skills = null;
-
-        public Vector3 position
+        public SkillCache skillCache
         {
-            get { return transform.position; }
+            get { return LPersistentData.skillCache; }
         }
 
         public void ClearPetSkillCache()
