@@ -64,6 +64,14 @@ public class SinglePanelMgr : Singleton<SinglePanelMgr>
     }
 
     /// <summary>
+    /// The npc dialogue screen if it is open, else null.
+    /// </summary>
+    public NewMission.NewNpcDialoguePanel GetNewNpcDialoguePanel()
+    {
+        return Singleton<Common.UIManager>.Instance.FindUISceneByType<NewMission.NewNpcDialoguePanel>();
+    }
+
+    /// <summary>
     /// Opens the mail box (one at a time).
     /// </summary>
     public void GetMailPanel()
