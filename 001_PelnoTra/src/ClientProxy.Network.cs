@@ -14,6 +14,10 @@ public partial class ClientProxy
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
+        Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<Shop.ShopManager>.Instance.Initialize();
+        Singleton<Welfare.WelfareManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()

@@ -5,12 +5,15 @@ using Network.Messages;
 /// <summary>
 /// The player's settings kept on the server: a value per key, sent in full by the server and
 /// changed by the client. A switch (GameSettingType) is on when its key holds a nonzero value.
+/// Each value received is told to Game.Sig.Setting.slot_RecvSettingInfoEX as the GameSettingType
+/// of its key.
 /// </summary>
 public class GameSettingData : Singleton<GameSettingData>
 {
     public enum GameSettingType : ushort
     {
         PlayerBitVar_RejectTeamRequest = 35001,
+        PlayerVarReadOnly_KoreaGift = (ushort)PlayerVariablesAsInt.KoreaGiftRecv,
     }
 
     protected Dictionary<ushort, uint> m_serverData = new Dictionary<ushort, uint>();
@@ -85,6 +88,10 @@ public class GameSettingData : Singleton<GameSettingData>
         for (int i = 0; i < msg.m_settings.Count; i++)
         {
             m_serverData[msg.m_settings[i].m_key] = msg.m_settings[i].m_value;
+        }
+        for (int i = 0; i < msg.m_settings.Count; i++)
+        {
+            Game.Sig.Setting.emit_RecvSettingInfoEX((GameSettingType)msg.m_settings[i].m_key);
         }
     }
 }

@@ -21,4 +21,10 @@ public static class GameTime
     {
         return time.ToString("yyyy-MM-dd");
     }
+
+    /// <summary>A span of seconds as hours, minutes and seconds, e.g. 3725 as 01:02:05.</summary>
+    public static string GetTimeDescrip(ulong seconds)
+    {
+        return string.Format("{0:00}:{1:00}:{2:00}", seconds / 3600, seconds / 60 % 60, seconds % 60);
+    }
 }

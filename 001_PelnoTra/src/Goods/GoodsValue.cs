@@ -18,5 +18,19 @@ namespace Goods
                 default: return string.Empty;
             }
         }
+
+        /// <summary>
+        /// The value named key in the game settings (GlobalSetup) as T; defaultValue when there is
+        /// no such setting.
+        /// </summary>
+        public static T GetValue<T>(string key, T defaultValue)
+        {
+            Database.GlobalSetup setup = Database.GlobalSetup.Get(key);
+            if (setup == null || setup.setpara == null)
+            {
+                return defaultValue;
+            }
+            return setup.setpara.Get<T>(0);
+        }
     }
 }

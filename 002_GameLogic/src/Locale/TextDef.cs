@@ -96,5 +96,8 @@ namespace Locale
         OperateCD_TooFast = 1303,
         ArenaResult_Win = 1304,
         ArenaResult_Lose = 1305,
+        // Welfare and recharge (1400-1419)
+        Recharge_NotPaid = 1400,
+        Recharge_Paid = 1401,
     }
 }

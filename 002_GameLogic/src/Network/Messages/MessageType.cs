@@ -179,6 +179,14 @@ namespace Network.Messages
         MSG_GS2U_BackpackInfo = 2901,
 
         // Welfare and shop (3000-3199)
+        MSG_U2GS_ItemBuyRequest2 = 3000,
+        MSG_U2GS_RechargeGettingEvent = 3001,
+        MSG_U2GS_GetLeavedExp = 3002,
+        MSG_GS2U_SendLeavedExp = 3003,
+        MSG_U2GS_QueryMallData = 3004,
+        MSG_GS2U_MallDataList = 3005,
+        MSG_GS2U_PlayerWealth = 3006,
+        MSG_GS2U_HolidayLotteryTime = 3007,
 
         // HUD and skills (3200-3399)
         MSG_U2GS_UseSkillRequest = 3200,

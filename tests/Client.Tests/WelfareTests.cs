@@ -1,0 +1,254 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using Common;
+using GameServer;
+using Goods;
+using Locale;
+using Network;
+using Network.Messages;
+using UnityEngine;
+using Xunit;
+
+namespace Client.Tests
+{
+    // The welfare window opened from the HUD after a login to the game server stand-in (the role is
+    // level 1), over the shipped tables (Koreangift: ids 1-4 at levels 1, 10, 20, 30).
+    public class WelfareTests : IDisposable
+    {
+        readonly Server m_server = new Server();
+        readonly List<string> m_log = new List<string>();
+
+        public WelfareTests()
+        {
+            EngineLoop.Reset();
+            m_server.Log = (string line) => { lock (m_log) { m_log.Add(line); } };
+            m_server.Start(0);
+            Singleton<LoginLogic>.Instance.Initialize();
+            Singleton<GameSettingData>.Instance.Initialize();
+            Singleton<BackpackInfoManager>.Instance.Initialize();
+            Singleton<Shop.ShopManager>.Instance.Initialize();
+            Singleton<Welfare.WelfareManager>.Instance.Initialize();
+            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
+            Singleton<LoginLogic>.Instance.Login("welfare");
+            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            EngineLoop.RunFrames(1);
+        }
+
+        public void Dispose()
+        {
+            BillingSDK.testAnswerPaid = false;
+            Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
+            Singleton<Shop.ShopManager>.Instance.Uninitialize();
+            Singleton<BackpackInfoManager>.Instance.Uninitialize();
+            Singleton<GameSettingData>.Instance.Uninitialize();
+            Singleton<LoginLogic>.Instance.Uninitialize();
+            Networker.Instance.Close();
+            m_server.Stop();
+            EngineLoop.Reset();
+        }
+
+        static void PumpUntil(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 5000)
+            {
+                Networker.Instance.Dispatch();
+                System.Threading.Thread.Sleep(5);
+            }
+            Assert.True(done());
+        }
+
+        bool Logged(string line)
+        {
+            lock (m_log)
+            {
+                return m_log.Exists((string l) => l.StartsWith(line));
+            }
+        }
+
+        // The server pushes the message and the client handles it.
+        void Send<T>(params string[] fields) where T : BaseMessage, new()
+        {
+            int got = 0;
+            NetMessageReg reg = new NetMessageReg(NetMessageReg.Bind<T>((T msg) => got++));
+            m_server.Push(WireFormat.Build(typeof(T).Name, fields));
+            PumpUntil(() => got == 1);
+            reg.Dispose();
+        }
+
+        // Everything the client sent before this has reached the server.
+        void Sync()
+        {
+            Networker.Instance.SendMessage(new U2GS_ChangePlayerSetting());
+            PumpUntil(() => Logged("recv U2GS_ChangePlayerSetting"));
+        }
+
+        static Transform Open(string tab)
+        {
+            EngineLoop.Execute("click MainPanel/TopRight/ActivityOffset/MenuOne/WelfareBtn");
+            EngineLoop.Execute("click WelfarePanel/Tabs/" + tab);
+            EngineLoop.RunFrames(1);
+            return GameObject.Find("WelfarePanel/" + tab).transform;
+        }
+
+        static string Text(Transform t, string path)
+        {
+            return t.Find(path).GetComponent<UILabel>().text;
+        }
+
+        static string Prompt()
+        {
+            GameObject content = GameObject.Find("MessageBoxPanel/Content");
+            return content != null ? content.GetComponent<UILabel>().text : null;
+        }
+
+        // The growth gift's mall entry: 680 diamonds at 50 %.
+        void SendMall()
+        {
+            Send<GS2U_MallDataList>("m_mainmenu=1", "m_mallInfos=7:5001:1:1:680:0:50");
+        }
+
+        [Fact]
+        public void GrowGiftListsItsRowsWithTheLevelsClaimState()
+        {
+            Transform page = Open("GrowGift");
+            Transform list = page.Find("Left/GiftShow/List");
+
+            Assert.Equal(4, list.childCount);
+            Assert.Equal("1100", Text(page, "Left/Title/DiamondNum"));
+            Assert.Equal(TextManager.GetText_S(TextDef.GrowGift_05), Text(list, "1/Button/Label"));
+            Assert.True(list.Find("1/Button").GetComponent<BoxCollider>().enabled);
+            Assert.Equal(TextManager.GetText_S(TextDef.GrowGift_08), Text(list, "2/Button/Label"));
+            Assert.False(list.Find("2/Button").GetComponent<BoxCollider>().enabled);
+            Assert.Equal(new Vector3(-191f, 102f, 0f), list.Find("2").localPosition);
+            PumpUntil(() => Logged("recv U2GS_QueryMallData m_mainmenu=1"));
+        }
+
+        [Fact]
+        public void BuyWithEnoughDiamondsOnTheRoleSendsTheBuyRequest()
+        {
+            Transform page = Open("GrowGift");
+            SendMall();
+            Send<GS2U_PlayerWealth>("m_diamond=340");
+            Assert.Equal(string.Format(TextManager.GetText_S(TextDef.GrowGift_Good), 340), Text(page, "Left/Title/Label"));
+
+            EngineLoop.Execute("click WelfarePanel/GrowGift/Right/BuyBtn");
+            PumpUntil(() => Logged("recv U2GS_ItemBuyRequest2 m_db_id=7 m_itemid=5001 m_itemnum=1 m_moneytype=1"));
+        }
+
+        [Fact]
+        public void BuyWithoutEnoughDiamondsOffersTheRechargeScreenWhoseBillingAnswersUnpaidAndSendsNothing()
+        {
+            Open("GrowGift");
+            SendMall();
+            Send<GS2U_PlayerWealth>("m_diamond=339");
+
+            EngineLoop.Execute("click WelfarePanel/GrowGift/Right/BuyBtn");
+            Assert.Equal(TextManager.GetText_S(TextDef.Shop_DiamondNotEnough), Prompt());
+            EngineLoop.Execute("click MessageBoxPanel/Button1");
+            EngineLoop.Execute("click RechargePanel/PayBtn");
+            Assert.Equal(TextManager.GetText_S(TextDef.Recharge_NotPaid), Text(GameObject.Find("RechargePanel").transform, "Status"));
+
+            Sync();
+            Assert.False(Logged("recv U2GS_ItemBuyRequest2"));
+            Assert.Equal(339, PelnoTra.LPersistentData.props.GetBaseProp<int>(RolebaseAttribute.Diamond));
+        }
+
+        [Fact]
+        public void BuyWhenTheServerSaysBoughtOrBeforeTheMallAnswersSendsNothing()
+        {
+            Open("GrowGift");
+            Send<GS2U_PlayerWealth>("m_diamond=1000");
+            EngineLoop.Execute("click WelfarePanel/GrowGift/Right/BuyBtn");
+            Assert.Null(Prompt());
+
+            SendMall();
+            Send<GS2U_PlayerSettingData>("m_settings=30001:65536");
+            EngineLoop.Execute("click WelfarePanel/GrowGift/Right/BuyBtn");
+            Assert.Equal(TextManager.GetText_S(TextDef.GrowGift_14), Prompt());
+
+            Sync();
+            Assert.False(Logged("recv U2GS_ItemBuyRequest2"));
+        }
+
+        [Fact]
+        public void ClaimWhenBoughtSendsTheRowAndTheServersSettingMarksItReceived()
+        {
+            Transform list = Open("GrowGift").Find("Left/GiftShow/List");
+            Send<GS2U_PlayerSettingData>("m_settings=30001:65536");
+
+            EngineLoop.Execute("click WelfarePanel/GrowGift/Left/GiftShow/List/1/Button");
+            PumpUntil(() => Logged("recv U2GS_RechargeGettingEvent m_type=101 m_grade=1"));
+
+            Send<GS2U_PlayerSettingData>("m_settings=30001:65537");
+            Assert.False(list.Find("1/Button").gameObject.activeSelf);
+            Assert.True(list.Find("1/Received").gameObject.activeSelf);
+            Assert.True(list.Find("2/Button").gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void ClaimBeforeBuyingShowsClosedAndSendsNothing()
+        {
+            Open("GrowGift");
+
+            EngineLoop.Execute("click WelfarePanel/GrowGift/Left/GiftShow/List/1/Button");
+            Assert.Equal(TextManager.GetText_S(TextDef.Koreangift_Closed), Prompt());
+            Sync();
+            Assert.False(Logged("recv U2GS_RechargeGettingEvent"));
+        }
+
+        [Fact]
+        public void LotteryInsideItsWindowShowsTheItemCountAndDrawsTheButtonsIndex()
+        {
+            ulong now = GameTime.GetCurTime;
+            Send<GS2U_HolidayLotteryTime>("m_startTime=" + (now - 10), "m_endTime=" + (now + 3600));
+            Send<GS2U_BackpackInfo>("m_itemIds=2101", "m_itemCounts=2");
+            Transform page = Open("Lottery");
+
+            Assert.Equal(string.Format(TextManager.GetText_S(TextDef.LanternLottery_ItemCount), "Lantern Ticket", 2), Text(page, "number"));
+            EngineLoop.Execute("click WelfarePanel/Lottery/2");
+            PumpUntil(() => Logged("recv U2GS_HolidayLottery m_index=2"));
+        }
+
+        [Fact]
+        public void LotteryAfterItsWindowDrawsNothingAndItsTabGoes()
+        {
+            ulong now = GameTime.GetCurTime;
+            Send<GS2U_HolidayLotteryTime>("m_startTime=" + (now - 10), "m_endTime=" + (now + 3600));
+            Open("Lottery");
+            Send<GS2U_HolidayLotteryTime>("m_startTime=" + (now - 3600), "m_endTime=" + (now - 10));
+            Assert.Null(GameObject.Find("WelfarePanel/Tabs/Lottery"));
+
+            EngineLoop.Execute("click WelfarePanel/Lottery/1");
+            Sync();
+            Assert.False(Logged("recv U2GS_HolidayLottery"));
+        }
+
+        [Fact]
+        public void OfflineExperienceFillsTheTabAndAConfirmedClaimSendsTheOption()
+        {
+            Transform page = Open("LeavedExp");
+            Send<GS2U_SendLeavedExp>("m_leavedMinutes=125", "m_leavedBaseExp=1000", "m_leavedGoldExp=1500", "m_leavedDiamondExp=2000", "m_offLineDiamondCost=20");
+
+            Assert.Equal(string.Format(TextManager.GetText_S(TextDef.LeavedExp_LeavedTime), 2, 5, 12), Text(page, "Info/Time"));
+            Assert.Equal(string.Format(TextManager.GetText_S(TextDef.LeavedExp_ExtraExp), 2000), Text(page, "Rewards/List/2/Content"));
+            EngineLoop.Execute("click WelfarePanel/LeavedExp/Rewards/List/2/Button");
+            Assert.Equal(string.Format(TextManager.GetText_S(TextDef.LeavedExp_DiamondConfirm), 20, 2000), Prompt());
+            EngineLoop.Execute("click MessageBoxPanel/Button1");
+            PumpUntil(() => Logged("recv U2GS_GetLeavedExp m_getType=2"));
+        }
+
+        [Fact]
+        public void OfflineExperienceWithoutMinutesOnlyPrompts()
+        {
+            Open("LeavedExp");
+            Send<GS2U_SendLeavedExp>("m_leavedMinutes=0", "m_leavedBaseExp=0");
+
+            EngineLoop.Execute("click WelfarePanel/LeavedExp/Rewards/List/0/Button");
+            Assert.Equal(TextManager.GetText_S(TextDef.LeavedExp_NoLeavedTime), Prompt());
+            Sync();
+            Assert.False(Logged("recv U2GS_GetLeavedExp"));
+        }
+    }
+}
