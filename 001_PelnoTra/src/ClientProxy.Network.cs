@@ -15,6 +15,7 @@ public partial class ClientProxy
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
         Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<TeamManager>.Instance.Initialize();
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
         Singleton<Shop.ShopManager>.Instance.Initialize();
         Singleton<Welfare.WelfareManager>.Instance.Initialize();
@@ -31,5 +32,6 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+        Singleton<TeamManager>.Instance.Update();
     }
 }
