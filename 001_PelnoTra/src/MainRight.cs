@@ -48,6 +48,7 @@ public class MainRight : UIScene
         {
             UIEventListener.Get(m_newMail.gameObject).onClick += OnClick_NewMail;
         }
+        UIEventListener.Get(offset.Find("MakeBtn").gameObject).onClick += (GameObject go) => MakePanel.Open();
 
 
         // These four handlers must be removed in Destroy, which MainPanel.OnPreDestroy calls;

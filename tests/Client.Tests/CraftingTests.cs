@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using Common;
 using GameServer;
 using Goods;
 using Network;
@@ -32,6 +33,7 @@ namespace Client.Tests
         public void Dispose()
         {
             Singleton<BackpackInfoManager>.Instance.Uninitialize();
+            Singleton<LoginLogic>.Instance.Uninitialize();
             Networker.Instance.Close();
             m_server.Stop();
             LPersistentData.props = null;
@@ -96,8 +98,16 @@ namespace Client.Tests
         [Fact]
         public void ItemsTabListsCareerItemRecipesMarksWhatTheBagCanMakeAndClickShowsDetail()
         {
+            // Through the login, which opens the HUD; its MakeBtn opens the window on the items tab.
+            Singleton<LoginLogic>.Instance.Initialize();
+            Singleton<LoginLogic>.Instance.Login("craft");
+            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            LPersistentData.props.SetBaseProp(RolebaseAttribute.Career, 1);
             SetBag("m_itemIds=2001,2001", "m_itemCounts=2,1");
-            Transform page = OpenAt("Items");
+            EngineLoop.RunFrame();
+            EngineLoop.Execute("click MainPanel/Right/MakeBtn");
+            EngineLoop.RunFrame();
+            Transform page = GameObject.Find("MakePanel/Items").transform;
 
             Assert.Equal(new[] { "1:Small Healing Potion:True", "2:Large Healing Potion:False" }, Rows(page));
             Assert.Equal("Iron Ore 3/2", page.Find("Detail/Materials").GetComponent<UILabel>().text);
