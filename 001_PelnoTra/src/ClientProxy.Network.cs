@@ -14,6 +14,11 @@ public partial class ClientProxy
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
+        Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<TeamManager>.Instance.Initialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<Shop.ShopManager>.Instance.Initialize();
+        Singleton<Welfare.WelfareManager>.Instance.Initialize();
     }
 
     /// <summary>
@@ -38,5 +43,6 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+        Singleton<TeamManager>.Instance.Update();
     }
 }

@@ -175,7 +175,8 @@ namespace GameServer
 
         /// <summary>
         /// Builds a message from "field=value" texts: numbers, enum names, strings, lists as
-        /// comma-separated values, a nested value's field as "field.sub=value".
+        /// comma-separated values, a nested value's field as "field.sub=value", the field of a list's
+        /// elements as "list.sub=v1,v2".
         /// </summary>
         public static BaseMessage Build(string className, IEnumerable<string> assignments)
         {
@@ -203,6 +204,22 @@ namespace GameServer
             if (f == null)
             {
                 throw new ArgumentException(obj.GetType().Name + " has no field " + path[index]);
+            }
+            if (index < path.Length - 1 && typeof(IList).IsAssignableFrom(f.FieldType))
+            {
+                // A field of a list's elements: "list.sub=v1,v2" sets sub of element 0, 1...
+                IList list = (IList)(f.GetValue(obj) ?? Activator.CreateInstance(f.FieldType));
+                string[] items = text.Split(',');
+                for (int i = 0; i < items.Length; i++)
+                {
+                    if (i == list.Count)
+                    {
+                        list.Add(Activator.CreateInstance(f.FieldType.GetGenericArguments()[0]));
+                    }
+                    Assign(list[i], path, index + 1, items[i]);
+                }
+                f.SetValue(obj, list);
+                return;
             }
             if (index < path.Length - 1)
             {
@@ -235,6 +252,18 @@ namespace GameServer
             if (type == typeof(bool))
             {
                 return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
+            }
+            if (typeof(SerializeAble).IsAssignableFrom(type))
+            {
+                // A list element of fields: their values in declaration order, split by ':'.
+                object item = Activator.CreateInstance(type);
+                FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance);
+                string[] values = text.Split(':');
+                for (int i = 0; i < values.Length && i < fields.Length; i++)
+                {
+                    fields[i].SetValue(item, Parse(fields[i].FieldType, values[i]));
+                }
+                return item;
             }
             return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
         }
