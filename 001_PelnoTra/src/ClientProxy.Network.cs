@@ -17,6 +17,9 @@ public partial class ClientProxy
         Singleton<TransformManager>.Instance.Initialize();
         Singleton<GameSettingData>.Instance.Initialize();
         Singleton<TeamManager>.Instance.Initialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<Shop.ShopManager>.Instance.Initialize();
+        Singleton<Welfare.WelfareManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()

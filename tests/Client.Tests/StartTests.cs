@@ -42,6 +42,9 @@ namespace Client.Tests
             Singleton<SkillManager>.Instance.Uninitialize();
             Singleton<TransformManager>.Instance.Uninitialize();
             Singleton<GameSettingData>.Instance.Uninitialize();
+            Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
+            Singleton<Shop.ShopManager>.Instance.Uninitialize();
+            Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
             Game.Sig.scene.emit_QuitToLogin();
         }
 

@@ -1,13 +1,34 @@
 namespace Database
 {
     /// <summary>
-    /// The texts that the server sends by key.
+    /// Texts that the server names by id (data/ServerStrings.txt), such as server names.
     /// </summary>
-    public static class ServerStrings
+    public class ServerStrings : Table<ServerStrings>
     {
+        public int id;
+        public string text;
+
         public static string Localize(string text)
         {
             return text;
+        }
+
+        /// <summary>
+        /// The text of a string that the server sent: a number that names a row gives that row's
+        /// text; anything else is shown as it came.
+        /// </summary>
+        public static string ParseNotice(string notice)
+        {
+            int id;
+            if (notice != null && int.TryParse(notice, out id))
+            {
+                ServerStrings row = Get(id);
+                if (row != null)
+                {
+                    return row.text;
+                }
+            }
+            return notice;
         }
     }
 }
