@@ -3,8 +3,8 @@ using Network;
 
 /// <summary>
 /// ClientProxy's part in joining the server: the managers' start, the connection to the
-/// settings' server, the login with the settings' account, and the received messages' dispatch
-/// each frame.
+/// settings' server, the login with the settings' account, the received messages' dispatch each
+/// frame, and the managers' end.
 /// </summary>
 public partial class ClientProxy
 {
@@ -17,6 +17,9 @@ public partial class ClientProxy
         Singleton<TransformManager>.Instance.Initialize();
         Singleton<GameSettingData>.Instance.Initialize();
         Singleton<TeamManager>.Instance.Initialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<Shop.ShopManager>.Instance.Initialize();
+        Singleton<Welfare.WelfareManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -31,5 +34,21 @@ public partial class ClientProxy
     {
         Networker.Instance.Dispatch();
         Singleton<TeamManager>.Instance.Update();
+    }
+
+    /// <summary>
+    /// The managers stop with the proxy, so a new proxy does not register their handlers twice;
+    /// the connection goes too.
+    /// </summary>
+    void OnDestroy()
+    {
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<TransformManager>.Instance.Uninitialize();
+        Singleton<SkillManager>.Instance.Uninitialize();
+        Singleton<LoginLogic>.Instance.Uninitialize();
+        Singleton<ErrorManager>.Instance.Uninitialize();
+        Singleton<GameObjectPool>.Instance.Uninitialize();
+        Networker.Instance.Close();
     }
 }

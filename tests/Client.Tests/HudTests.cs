@@ -59,6 +59,8 @@ namespace Client.Tests
             {
                 m_server.Stop();
             }
+            EngineLoop.Reset();
+            WorldState.activeScene = null;
         }
 
         static void PumpUntil(Func<bool> done)
@@ -123,6 +125,19 @@ namespace Client.Tests
 
             MainPanel.HideTempActivityBtn();
             Assert.Equal(10000f, Find("Left/TempActivityBtn").transform.localPosition.y);
+        }
+
+        [Fact]
+        public void ReopenedMainPanelKeepsTheTempButtonAndForcePanelWhenTheOldOneGoes()
+        {
+            Enter();
+
+            Singleton<UIManager>.Instance.OpenScene<MainPanel>("UI/Panel/MainPanel/MainPanel", true, true);
+            EngineLoop.RunFrames(1);
+            MainPanel.SetTempActivityBtn("Arena", "gantanhao");
+
+            Assert.Equal("Arena", Find("Left/TempActivityBtn/Name").GetComponent<UILabel>().text);
+            Assert.True(ForceChangePanel.isOpen);
         }
 
         [Fact]

@@ -117,7 +117,7 @@ namespace Client.Tests
         {
             Singleton<Common.UIManager>.Instance.Initialize();
             Push(new GS2U_ResponseChangePKMode { m_code = LPersistentData.playerCode, m_pkMode = -1 });
-            Assert.Equal("PK保护已结束", GameObject.Find("UIRoot/MessageBoxPanel/Content").GetComponent<UILabel>().text);
+            Assert.Equal(Locale.TextManager.GetText_S(Locale.TextDef.Role_PkProtectFinish_Prompt), GameObject.Find("UIRoot/MessageBoxPanel/Content").GetComponent<UILabel>().text);
         }
 
         [Fact]

@@ -15,5 +15,20 @@ namespace UniScene
             currentState = state;
             return true;
         }
+
+        public EntityState state = EntityState._Begin;
+
+        /// <summary>
+        /// Moves to the state; false when already in it.
+        /// </summary>
+        public bool TryTransTo(EntityState to, object args)
+        {
+            if (state == to)
+            {
+                return false;
+            }
+            state = to;
+            return true;
+        }
     }
 }
