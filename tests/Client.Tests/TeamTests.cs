@@ -115,6 +115,16 @@ namespace Client.Tests
             TeamManager.Instance.OnRecv_TeamMemberInfo(msg);
         }
 
+        /// <summary>A stranger (role Other, in no team) selected as the HUD's target.</summary>
+        static Player Target()
+        {
+            Player target = new GameObject("Target").AddComponent<Player>();
+            target.props = new RolePropertyComponent();
+            target.props.SetBaseProp(RolebaseAttribute.RoleID, Other);
+            MainPanel.SetTargetHead(target);
+            return target;
+        }
+
         static GS2U_BeenInviteTeam Invite(ulong from, string name)
         {
             GS2U_BeenInviteTeam msg = new GS2U_BeenInviteTeam();
@@ -210,13 +220,11 @@ namespace Client.Tests
         [Fact]
         public void OutgoingOperationsReachTheServer()
         {
-            Player target = new GameObject("Target").AddComponent<Player>();
-            target.props = new RolePropertyComponent();
-            target.props.SetBaseProp(RolebaseAttribute.RoleID, Other);
-            TeamManager.Instance.Send_TeamOperate(target);
+            Player target = Target();
+            EngineLoop.Execute("click MainPanel/TopLeft/OtherHeadOffset/TeamBtn");
             AssertServerGets("U2GS_OperateTeam m_operateType=1 m_operatedID=" + Other);
             target.props.SetBaseProp(RolebaseAttribute.TeamID, 55UL);
-            TeamManager.Instance.Send_TeamOperate(target);
+            EngineLoop.Execute("click MainPanel/TopLeft/OtherHeadOffset/TeamBtn");
             AssertServerGets("U2GS_OperateTeam m_operateType=2 m_operatedID=55");
 
             TeamManager.Instance.Send_ChangeInviteState(false);
@@ -360,14 +368,20 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void InviteCooldownIsFiveSecondsPerTarget()
+        public void HeadPanelAsksTheSamePlayerOnlyEveryFiveSeconds()
         {
-            TeamManager.Instance.Send_TeamOperate(TeamManager.TTeamOpType.ETeamOpType_Invite, Other);
-
-            Assert.False(TeamManager.Instance.IsInviteAble(Other));
-            Assert.True(TeamManager.Instance.IsInviteAble(Mate));
+            Target();
+            EngineLoop.Execute("click MainPanel/TopLeft/OtherHeadOffset/TeamBtn");
+            EngineLoop.Execute("click MainPanel/TopLeft/OtherHeadOffset/TeamBtn");
             EngineLoop.RunFrames(5 * 30 + 1);
-            Assert.True(TeamManager.Instance.IsInviteAble(Other));
+            EngineLoop.Execute("click MainPanel/TopLeft/OtherHeadOffset/TeamBtn");
+            TeamManager.Instance.Send_LeaveAwayTeam();
+
+            AssertServerGets("U2GS_LeaveAwayTeam ");
+            lock (m_serverLog)
+            {
+                Assert.Equal(2, m_serverLog.FindAll(l => l == "recv U2GS_OperateTeam m_operateType=1 m_operatedID=" + Other).Count);
+            }
         }
 
         [Fact]
