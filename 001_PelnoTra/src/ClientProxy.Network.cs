@@ -18,6 +18,19 @@ public partial class ClientProxy
         Singleton<TeamManager>.Instance.Initialize();
     }
 
+    /// <summary>
+    /// The managers stop with the proxy, so a new proxy does not register their handlers twice.
+    /// </summary>
+    void OnDestroy()
+    {
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<TransformManager>.Instance.Uninitialize();
+        Singleton<SkillManager>.Instance.Uninitialize();
+        Singleton<LoginLogic>.Instance.Uninitialize();
+        Singleton<ErrorManager>.Instance.Uninitialize();
+    }
+
     void ConnectAndLogin()
     {
         if (Networker.Instance.Connect(Settings.Get("serverHost"), int.Parse(Settings.Get("serverPort"))))
