@@ -26,6 +26,8 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
