@@ -22,4 +22,5 @@ public enum RolebaseAttribute
     PriProp_PlayerForce,
     EnterGameTime,
     TeamID,
+    PriProp_PlayerJoinState,
 }

@@ -253,18 +253,6 @@ namespace GameServer
             {
                 return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
             }
-            if (typeof(SerializeAble).IsAssignableFrom(type))
-            {
-                // A list element of fields: their values in declaration order, split by ':'.
-                object item = Activator.CreateInstance(type);
-                FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance);
-                string[] values = text.Split(':');
-                for (int i = 0; i < values.Length && i < fields.Length; i++)
-                {
-                    fields[i].SetValue(item, Parse(fields[i].FieldType, values[i]));
-                }
-                return item;
-            }
             return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
