@@ -16,6 +16,7 @@ public partial class ClientProxy
         Singleton<TransformManager>.Instance.Initialize();
         Singleton<GameSettingData>.Instance.Initialize();
         Singleton<TeamManager>.Instance.Initialize();
+        Singleton<CrossServerArenaManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
