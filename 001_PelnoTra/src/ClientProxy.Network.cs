@@ -24,6 +24,7 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
