@@ -19,6 +19,7 @@ public partial class ClientProxy
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
         Singleton<Shop.ShopManager>.Instance.Initialize();
         Singleton<Welfare.WelfareManager>.Instance.Initialize();
+        Singleton<CrossServerArenaManager>.Instance.Initialize();
     }
 
     /// <summary>
@@ -28,6 +29,10 @@ public partial class ClientProxy
     {
         Singleton<TeamManager>.Instance.Uninitialize();
         Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
+        Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
+        Singleton<Shop.ShopManager>.Instance.Uninitialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
