@@ -3,13 +3,14 @@ using Network;
 
 /// <summary>
 /// ClientProxy's part in joining the server: the managers' start, the connection to the
-/// settings' server, the login with the settings' account, and the received messages' dispatch
-/// each frame.
+/// settings' server, the login with the settings' account, the received messages' dispatch each
+/// frame, and the managers' end.
 /// </summary>
 public partial class ClientProxy
 {
     void InitializeManagers()
     {
+        Singleton<GameObjectPool>.Instance.Initialize();
         Singleton<ErrorManager>.Instance.Initialize();
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
@@ -20,23 +21,6 @@ public partial class ClientProxy
         Singleton<Shop.ShopManager>.Instance.Initialize();
         Singleton<Welfare.WelfareManager>.Instance.Initialize();
         Singleton<CrossServerArenaManager>.Instance.Initialize();
-    }
-
-    /// <summary>
-    /// The managers stop with the proxy, so a new proxy does not register their handlers twice.
-    /// </summary>
-    void OnDestroy()
-    {
-        Singleton<TeamManager>.Instance.Uninitialize();
-        Singleton<GameSettingData>.Instance.Uninitialize();
-        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
-        Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
-        Singleton<Shop.ShopManager>.Instance.Uninitialize();
-        Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
-        Singleton<TransformManager>.Instance.Uninitialize();
-        Singleton<SkillManager>.Instance.Uninitialize();
-        Singleton<LoginLogic>.Instance.Uninitialize();
-        Singleton<ErrorManager>.Instance.Uninitialize();
     }
 
     void ConnectAndLogin()
@@ -51,5 +35,25 @@ public partial class ClientProxy
     {
         Networker.Instance.Dispatch();
         Singleton<TeamManager>.Instance.Update();
+    }
+
+    /// <summary>
+    /// The managers stop with the proxy, so a new proxy does not register their handlers twice;
+    /// the connection goes too.
+    /// </summary>
+    void OnDestroy()
+    {
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
+        Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
+        Singleton<Shop.ShopManager>.Instance.Uninitialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
+        Singleton<TransformManager>.Instance.Uninitialize();
+        Singleton<SkillManager>.Instance.Uninitialize();
+        Singleton<LoginLogic>.Instance.Uninitialize();
+        Singleton<ErrorManager>.Instance.Uninitialize();
+        Singleton<GameObjectPool>.Instance.Uninitialize();
+        Networker.Instance.Close();
     }
 }
