@@ -14,6 +14,7 @@ public partial class ClientProxy
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
+        Singleton<Marriage.MarriageManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()

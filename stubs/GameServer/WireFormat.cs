@@ -175,7 +175,8 @@ namespace GameServer
 
         /// <summary>
         /// Builds a message from "field=value" texts: numbers, enum names, strings, lists as
-        /// comma-separated values, a nested value's field as "field.sub=value".
+        /// comma-separated values, a nested value's field as "field.sub=value", a list's nested
+        /// item as its fields' values joined by ':'.
         /// </summary>
         public static BaseMessage Build(string className, IEnumerable<string> assignments)
         {
@@ -231,6 +232,19 @@ namespace GameServer
             if (type.IsEnum)
             {
                 return Enum.Parse(type, text);
+            }
+            if (typeof(SerializeAble).IsAssignableFrom(type))
+            {
+                // A nested value given whole (a list's item): its fields' values in declaration
+                // order, separated by ':'.
+                object item = Activator.CreateInstance(type);
+                string[] parts = text.Split(':');
+                FieldInfo[] fields = Fields(type);
+                for (int i = 0; i < parts.Length && i < fields.Length; i++)
+                {
+                    fields[i].SetValue(item, Parse(fields[i].FieldType, parts[i]));
+                }
+                return item;
             }
             if (type == typeof(bool))
             {

@@ -389,9 +389,14 @@ namespace Marriage
 
         private void OnNetMessage(Network.Messages.GS2U_MarriageWeddingFlower_Ack msg)
         {
-            // This uses the engagement whose slot covers the current time. If there is none,
-            // GetNowEngagementCell returns null and the lookup below dereferences it.
-            Database.WeddingType type = Database.WeddingType.Get((int) Singleton<Marriage.MarriageManager>.Instance.GetNowEngagementCell().m_weddingType);
+            // This uses the engagement whose slot covers the current time. If there is none, no
+            // flowers are shown.
+            Network.Messages.EngagementCell cell = Singleton<Marriage.MarriageManager>.Instance.GetNowEngagementCell();
+            if (cell == null)
+            {
+                return;
+            }
+            Database.WeddingType type = Database.WeddingType.Get((int) cell.m_weddingType);
             Singleton<UniScene.VFXManager>.Instance.PlayAt("wedding/" + type.sys_flower_type, Vector3.up, UniScene.LayerUtils.UITop, null, 1f, false, true);
         }
 

@@ -43,6 +43,18 @@ namespace UniScene
             return vfx;
         }
 
+        /// <summary>
+        /// Plays the effect at pos (under parent when given), on the layer and at the scale, and
+        /// returns its id. flag: no present code tells what it changes, so it is taken and not used.
+        /// </summary>
+        public uint PlayAt(string path, Vector3 pos, int layer, Transform parent, float scale, bool loop, bool flag)
+        {
+            VFXBase vfx = Create(path, loop, parent, layer);
+            vfx.transform.localPosition = pos;
+            vfx.transform.localScale = new Vector3(scale, scale, scale);
+            return vfx.id;
+        }
+
         public VFXBase Get(uint id)
         {
             VFXBase vfx;
@@ -73,5 +85,7 @@ namespace UniScene
     public static class LayerUtils
     {
         public static int UI = 5;
+        // The layer of what is drawn above every screen.
+        public static int UITop = 8;
     }
 }
