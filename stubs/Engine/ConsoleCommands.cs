@@ -206,6 +206,13 @@ namespace UnityEngine
             {
                 sb.Append(" [").Append(types).Append(']');
             }
+            Vector3 pos = go.transform.localPosition;
+            if (pos != Vector3.zero)
+            {
+                sb.Append(" pos=(").Append(pos.x.ToString("0.##", CultureInfo.InvariantCulture)).Append(", ")
+                    .Append(pos.y.ToString("0.##", CultureInfo.InvariantCulture)).Append(", ")
+                    .Append(pos.z.ToString("0.##", CultureInfo.InvariantCulture)).Append(')');
+            }
             UILabel label = go.GetComponent<UILabel>();
             if (label != null)
             {
@@ -215,6 +222,14 @@ namespace UnityEngine
             if (sprite != null)
             {
                 sb.Append(" sprite=").Append(sprite.spriteName);
+                if (sprite.fillAmount < 1f)
+                {
+                    sb.Append(" fill=").Append(sprite.fillAmount.ToString("0.00", CultureInfo.InvariantCulture));
+                }
+                if (sprite.color != Color.white)
+                {
+                    sb.Append(" color=").Append(sprite.color.ToString());
+                }
             }
             Output.WriteLine(sb.ToString());
             foreach (Transform child in go.transform.m_children)
