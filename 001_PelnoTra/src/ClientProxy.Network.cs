@@ -22,6 +22,7 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<Marriage.MarriageManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
