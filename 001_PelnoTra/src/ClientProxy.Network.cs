@@ -21,6 +21,7 @@ public partial class ClientProxy
         Singleton<Shop.ShopManager>.Instance.Initialize();
         Singleton<Welfare.WelfareManager>.Instance.Initialize();
         Singleton<CrossServerArenaManager>.Instance.Initialize();
+        Singleton<Marriage.MarriageManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -43,6 +44,7 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<Marriage.MarriageManager>.Instance.Uninitialize();
         Singleton<TeamManager>.Instance.Uninitialize();
         Singleton<GameSettingData>.Instance.Uninitialize();
         Singleton<CrossServerArenaManager>.Instance.Uninitialize();
