@@ -17,6 +17,16 @@ public partial class ClientProxy
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
     }
 
+    // The managers' end, when the proxy goes (their handlers are registered once per proxy).
+    void OnDestroy()
+    {
+        Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
+        Singleton<TransformManager>.Instance.Uninitialize();
+        Singleton<SkillManager>.Instance.Uninitialize();
+        Singleton<LoginLogic>.Instance.Uninitialize();
+        Singleton<ErrorManager>.Instance.Uninitialize();
+    }
+
     void ConnectAndLogin()
     {
         if (Networker.Instance.Connect(Settings.Get("serverHost"), int.Parse(Settings.Get("serverPort"))))

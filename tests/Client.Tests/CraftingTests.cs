@@ -37,6 +37,7 @@ namespace Client.Tests
             Networker.Instance.Close();
             m_server.Stop();
             LPersistentData.props = null;
+            WorldState.activeScene = null;
             EngineLoop.Reset();
         }
 
