@@ -18,6 +18,7 @@ namespace GameServer
                 {
                     case "--port": port = int.Parse(args[i + 1]); break;
                     case "--map": server.startMap = uint.Parse(args[i + 1]); break;
+                    case "--career": server.career = byte.Parse(args[i + 1]); break;
                     default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
                 }
             }

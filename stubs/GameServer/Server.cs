@@ -26,6 +26,9 @@ namespace GameServer
         public float startX = 0.0f;
         public float startY = 0.0f;
 
+        /// <summary>The role's career (1 to 6).</summary>
+        public byte career = 1;
+
         public int Port
         {
             get { return ((IPEndPoint)m_listener.LocalEndpoint).Port; }
@@ -148,6 +151,7 @@ namespace GameServer
             ack.m_roleID = RoleId(login.m_account);
             ack.m_code = (ulong)Interlocked.Increment(ref m_nextCode);
             ack.m_name = login.m_account;
+            ack.m_career = career;
             ack.m_level = 1;
             ack.m_mapId = startMap;
             ack.m_x = startX;
