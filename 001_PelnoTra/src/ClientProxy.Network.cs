@@ -14,12 +14,24 @@ public partial class ClientProxy
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
+        Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<TeamManager>.Instance.Initialize();
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<Shop.ShopManager>.Instance.Initialize();
+        Singleton<Welfare.WelfareManager>.Instance.Initialize();
+        Singleton<CrossServerArenaManager>.Instance.Initialize();
     }
 
-    // The managers' end, when the proxy goes (their handlers are registered once per proxy).
+    /// <summary>
+    /// The managers stop with the proxy, so a new proxy does not register their handlers twice.
+    /// </summary>
     void OnDestroy()
     {
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
+        Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
+        Singleton<Shop.ShopManager>.Instance.Uninitialize();
         Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
@@ -38,5 +50,6 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+        Singleton<TeamManager>.Instance.Update();
     }
 }

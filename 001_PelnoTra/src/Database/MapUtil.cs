@@ -1,7 +1,7 @@
 namespace Database
 {
     /// <summary>
-    /// Questions about a map.
+    /// Questions about a map's kind. A null map is of no kind.
     /// </summary>
     public static class MapUtil
     {

@@ -161,6 +161,16 @@ namespace Network.Messages
         MSG_U2GS_MarriageDance_Request = 2327,
 
         // Cross-server arena (2500-2699)
+        MSG_GS2U_UpdateArenaTeamMember = 2500,
+        MSG_DeleteArenaTeamMember = 2501,
+        MSG_GS2U_ArenaRoleDead = 2502,
+        MSG_GS2U_ArenaBattleList = 2503,
+        MSG_CrosArenaMatch = 2504,
+        MSG_ArenaTeamMemberPrepare = 2505,
+        MSG_GS2U_CrosArenaBattleRanks = 2506,
+        MSG_GS2U_CrosArenaBattleHighRanks = 2507,
+        MSG_U2GS_ReadyArena = 2508,
+        MSG_U2GS_AddArenaTeamMember = 2509,
 
         // Capture battlefield (2700-2899)
 
@@ -169,6 +179,14 @@ namespace Network.Messages
         MSG_GS2U_BackpackInfo = 2901,
 
         // Welfare and shop (3000-3199)
+        MSG_U2GS_ItemBuyRequest2 = 3000,
+        MSG_U2GS_RechargeGettingEvent = 3001,
+        MSG_U2GS_GetLeavedExp = 3002,
+        MSG_GS2U_SendLeavedExp = 3003,
+        MSG_U2GS_QueryMallData = 3004,
+        MSG_GS2U_MallDataList = 3005,
+        MSG_GS2U_PlayerWealth = 3006,
+        MSG_GS2U_HolidayLotteryTime = 3007,
 
         // HUD and skills (3200-3399)
         MSG_U2GS_UseSkillRequest = 3200,
