@@ -20,6 +20,8 @@ public partial class ClientProxy
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
         Singleton<Shop.ShopManager>.Instance.Initialize();
         Singleton<Welfare.WelfareManager>.Instance.Initialize();
+        Singleton<CrossServerArenaManager>.Instance.Initialize();
+        Singleton<Marriage.MarriageManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -42,8 +44,13 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<Marriage.MarriageManager>.Instance.Uninitialize();
         Singleton<TeamManager>.Instance.Uninitialize();
         Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
+        Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
+        Singleton<Shop.ShopManager>.Instance.Uninitialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();

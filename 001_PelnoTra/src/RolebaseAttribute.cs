@@ -23,4 +23,5 @@ public enum RolebaseAttribute
     EnterGameTime,
     TeamID,
     BindDiamond,
+    PriProp_PlayerJoinState,
 }

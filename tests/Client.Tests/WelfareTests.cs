@@ -106,7 +106,7 @@ namespace Client.Tests
         // The growth gift's mall entry: 680 diamonds at 50 %.
         void SendMall()
         {
-            Send<GS2U_MallDataList>("m_mainmenu=1", "m_mallInfos=7:5001:1:1:680:0:50");
+            Send<GS2U_MallDataList>("m_mainmenu=1", "m_mallInfos.m_db_id=7", "m_mallInfos.m_itemid=5001", "m_mallInfos.m_buyNumDefalut=1", "m_mallInfos.m_mainmenu=1", "m_mallInfos.m_gold=680", "m_mallInfos.m_bind_gold=0", "m_mallInfos.m_rebate=50");
         }
 
         [Fact]
@@ -164,7 +164,7 @@ namespace Client.Tests
             Assert.Null(Prompt());
 
             SendMall();
-            Send<GS2U_PlayerSettingData>("m_settings=30001:65536");
+            Send<GS2U_PlayerSettingData>("m_settings.m_key=30001", "m_settings.m_value=65536");
             EngineLoop.Execute("click WelfarePanel/GrowGift/Right/BuyBtn");
             Assert.Equal(TextManager.GetText_S(TextDef.GrowGift_14), Prompt());
 
@@ -176,12 +176,12 @@ namespace Client.Tests
         public void ClaimWhenBoughtSendsTheRowAndTheServersSettingMarksItReceived()
         {
             Transform list = Open("GrowGift").Find("Left/GiftShow/List");
-            Send<GS2U_PlayerSettingData>("m_settings=30001:65536");
+            Send<GS2U_PlayerSettingData>("m_settings.m_key=30001", "m_settings.m_value=65536");
 
             EngineLoop.Execute("click WelfarePanel/GrowGift/Left/GiftShow/List/1/Button");
             PumpUntil(() => Logged("recv U2GS_RechargeGettingEvent m_type=101 m_grade=1"));
 
-            Send<GS2U_PlayerSettingData>("m_settings=30001:65537");
+            Send<GS2U_PlayerSettingData>("m_settings.m_key=30001", "m_settings.m_value=65537");
             Assert.False(list.Find("1/Button").gameObject.activeSelf);
             Assert.True(list.Find("1/Received").gameObject.activeSelf);
             Assert.True(list.Find("2/Button").gameObject.activeSelf);
