@@ -1,0 +1,9 @@
+namespace UniScene
+{
+    /// <summary>
+    /// A message the scene sends to one of its objects.
+    /// </summary>
+    public partial class Message
+    {
+    }
+}
