@@ -6,7 +6,8 @@ namespace Game
 {
     /// <summary>
     /// The state that loads a map: the scene of the map left is taken down and the new map's scene
-    /// made, with the local player where the server put it (its map objects load when it starts).
+    /// made, with the local player where the server put it (its map objects load when it starts);
+    /// scene.slot_EnterScene is told, as on entering the world.
     /// </summary>
     public class SceneLoadingState
     {
@@ -47,6 +48,7 @@ namespace Game
             scene.mapId = args.mapSetting.id;
             WorldState.activeScene = scene;
             scene.CreateLocalPlayer(LPersistentData.playerCode, args.x, args.z);
+            Game.Sig.scene.emit_EnterScene(scene.mapId);
             return true;
         }
 
