@@ -4,7 +4,7 @@ using UnityEngine;
 namespace PelnoTra
 {
     /// <summary>
-    /// Entities other than the local player entering the world scene (GS2U_BroadcastAppear); they
+    /// Characters other than the local player entering the world scene (GS2U_BroadcastAppear); they
     /// leave it through GS2U_BroadcastDisapear.
     /// </summary>
     public partial class Scene
@@ -17,7 +17,7 @@ namespace PelnoTra
         void OnNetMessage(GS2U_BroadcastAppear msg)
         {
             GameObject go = new GameObject(msg.m_type + "_" + msg.m_code);
-            UniScene.Entity entity;
+            Character entity;
             switch (msg.m_type)
             {
                 case GS2U_BroadcastAppear.Kind.Player:
@@ -29,20 +29,13 @@ namespace PelnoTra
                 case GS2U_BroadcastAppear.Kind.Monster:
                     entity = go.AddComponent<Monster>();
                     break;
-                case GS2U_BroadcastAppear.Kind.Npc:
-                    entity = go.AddComponent<Npc>();
-                    break;
                 default:
                     Debug.LogWarning(string.Format("GS2U_BroadcastAppear: unknown entity kind {0} for code {1}", (byte)msg.m_type, msg.m_code));
                     Object.Destroy(go);
                     return;
             }
-            Character character = entity as Character;
-            if (character != null)
-            {
-                character.props = new RolePropertyComponent();
-                character.props.owner = character;
-            }
+            entity.props = new RolePropertyComponent();
+            entity.props.owner = entity;
             entity.code = msg.m_code;
             entities.Remove(msg.m_code);
             AddEntity(entity);

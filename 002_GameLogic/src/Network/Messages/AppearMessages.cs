@@ -3,7 +3,7 @@ using System.IO;
 namespace Network.Messages
 {
     /// <summary>
-    /// An entity other than the local player entering the scene: its code, what it is and where it
+    /// A character other than the local player entering the scene: its code, what it is and where it
     /// stands (the pair to GS2U_BroadcastDisapear).
     /// </summary>
     public class GS2U_BroadcastAppear : BaseMessage
@@ -19,7 +19,6 @@ namespace Network.Messages
             Player = 1,
             Pet = 2,
             Monster = 3,
-            Npc = 4,
         }
 
         public GS2U_BroadcastAppear()
