@@ -51,6 +51,12 @@ public partial class LoginLogic : Singleton<LoginLogic>
         scene.mapId = (int)msg.m_mapId;
         WorldState.activeScene = scene;
         scene.CreateLocalPlayer(msg.m_code, msg.m_x, msg.m_y);
+        PanelTool.MaskUpdatingPanel(false);
+        StartBgPanel startBg = Singleton<Common.UIManager>.Instance.FindUISceneByType<StartBgPanel>();
+        if (startBg != null)
+        {
+            Singleton<Common.UIManager>.Instance.CloseScene(startBg, true);
+        }
         Singleton<Common.UIManager>.Instance.OpenScene<MainPanel>("UI/Panel/MainPanel/MainPanel", true, true);
         Game.Sig.scene.emit_EnterScene(scene.mapId);
         Debug.Log(string.Format("LoginLogic: {0} entered map {1}", msg.m_name, msg.m_mapId));

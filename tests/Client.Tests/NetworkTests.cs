@@ -85,8 +85,10 @@ namespace Client.Tests
             Singleton<LoginLogic>.Instance.Initialize();
             try
             {
+                PanelTool.MaskUpdatingPanel(true);
                 Singleton<LoginLogic>.Instance.Login("tester");
                 PumpUntil(() => WorldState.activeScene != null);
+                Assert.Null(Singleton<Common.UIManager>.Instance.FindUISceneByType<UpdatingPanel>());
 
                 LocalPlayer player = WorldState.activeScene.GetLocalPlayer();
                 Assert.Same(player, GameObject.Find("Scene/LocalPlayer").GetComponent<LocalPlayer>());
