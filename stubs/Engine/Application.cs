@@ -19,7 +19,7 @@ namespace UnityEngine
     {
         public static string persistentDataPath
         {
-            get { return Folder("CLIENT_DATA_DIR", "PersistentData"); }
+            get { return Folder("CLIENT_DATA_DIR", "data"); }
         }
 
         public static string streamingAssetsPath
