@@ -3,17 +3,20 @@ using Network;
 
 /// <summary>
 /// ClientProxy's part in joining the server: the managers' start, the connection to the
-/// settings' server, the login with the settings' account, and the received messages' dispatch
-/// each frame.
+/// settings' server, the login with the settings' account, the received messages' dispatch each
+/// frame, and the managers' end.
 /// </summary>
 public partial class ClientProxy
 {
     void InitializeManagers()
     {
+        Singleton<GameObjectPool>.Instance.Initialize();
         Singleton<ErrorManager>.Instance.Initialize();
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();
         Singleton<TransformManager>.Instance.Initialize();
+        Singleton<GameSettingData>.Instance.Initialize();
+        Singleton<TeamManager>.Instance.Initialize();
     }
 
     /// <summary>
@@ -38,5 +41,17 @@ public partial class ClientProxy
     void Update()
     {
         Networker.Instance.Dispatch();
+        Singleton<TeamManager>.Instance.Update();
+    }
+
+    /// <summary>
+    /// The end of the managers' life: their handlers go, and so does the connection.
+    /// </summary>
+    void OnDestroy()
+    {
+        Singleton<LoginLogic>.Instance.Uninitialize();
+        Singleton<ErrorManager>.Instance.Uninitialize();
+        Singleton<GameObjectPool>.Instance.Uninitialize();
+        Networker.Instance.Close();
     }
 }

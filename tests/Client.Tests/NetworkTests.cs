@@ -21,6 +21,7 @@ namespace Client.Tests
         {
             m_server.Log = (string line) => { };
             m_server.Start(0);
+            WorldState.activeScene = null;
         }
 
         public void Dispose()
