@@ -48,6 +48,7 @@ namespace Client.Tests
             Singleton<LoginLogic>.Instance.Uninitialize();
             m_server.Stop();
             WorldState.activeScene = null;
+            EngineLoop.Reset();
         }
 
         static void PumpUntil(Func<bool> done)
