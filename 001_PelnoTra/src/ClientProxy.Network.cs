@@ -19,17 +19,6 @@ public partial class ClientProxy
         Singleton<TeamManager>.Instance.Initialize();
     }
 
-    /// <summary>
-    /// The managers stop with the proxy, so a new proxy does not register their handlers twice.
-    /// </summary>
-    void OnDestroy()
-    {
-        Singleton<TransformManager>.Instance.Uninitialize();
-        Singleton<SkillManager>.Instance.Uninitialize();
-        Singleton<LoginLogic>.Instance.Uninitialize();
-        Singleton<ErrorManager>.Instance.Uninitialize();
-    }
-
     void ConnectAndLogin()
     {
         if (Networker.Instance.Connect(Settings.Get("serverHost"), int.Parse(Settings.Get("serverPort"))))
@@ -49,6 +38,8 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<TransformManager>.Instance.Uninitialize();
+        Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
         Singleton<ErrorManager>.Instance.Uninitialize();
         Singleton<GameObjectPool>.Instance.Uninitialize();
