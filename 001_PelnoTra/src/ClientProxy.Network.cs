@@ -17,6 +17,7 @@ public partial class ClientProxy
         Singleton<TransformManager>.Instance.Initialize();
         Singleton<GameSettingData>.Instance.Initialize();
         Singleton<TeamManager>.Instance.Initialize();
+        Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -38,6 +39,7 @@ public partial class ClientProxy
     /// </summary>
     void OnDestroy()
     {
+        Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();
         Singleton<LoginLogic>.Instance.Uninitialize();
