@@ -18,6 +18,7 @@ public partial class ClientProxy
         Singleton<GameSettingData>.Instance.Initialize();
         Singleton<TeamManager>.Instance.Initialize();
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<CrossServerArenaManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
