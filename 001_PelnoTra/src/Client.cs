@@ -1,11 +1,11 @@
 /// <summary>
-/// How the client came to the logic server.
+/// How the client came to the logic server (0, the default, is an ordinary login).
 /// </summary>
 public class Client
 {
     public enum GameLogicEnum
     {
-        CrossToLogin,
+        CrossToLogin = 1,
     }
 
     public static GameLogicEnum gameLogicEnum;

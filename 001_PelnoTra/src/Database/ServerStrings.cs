@@ -8,9 +8,13 @@ namespace Database
         public int id;
         public string text;
 
+        /// <summary>
+        /// A server text in the player's language: a number that names a row gives that row's
+        /// text (as ParseNotice); anything else is shown as it came.
+        /// </summary>
         public static string Localize(string text)
         {
-            return text;
+            return ParseNotice(text);
         }
 
         /// <summary>

@@ -657,10 +657,8 @@ namespace PelnoTra
             // size follows the camera. Example: at 1080 px high the y offset is 162.
             if (msg.m_curSchedule > msg.m_allSchedule)
             {
-                // map is used without a null check, so this.mapId has to resolve to a Mapsetting
-                // here.
                 Mapsetting map = Mapsetting.Get(this.mapId);
-                if (map.subtype == (int)(Database.TCopymapsubtype.CLEARLEVEL))
+                if (map != null && map.subtype == (int)(Database.TCopymapsubtype.CLEARLEVEL))
                 {
                     //越野赛车场景中，完结界面上特效大小必须凭借摄像机高度调整
                     UniScene.VFX.BindVFXContainer vfx = new UniScene.VFX.BindVFXContainer();

@@ -6,6 +6,15 @@ namespace Locale
     /// </summary>
     public enum TextDef
     {
+        // Scene screens (1350-1399)
+        Copy_InviteEnter = 1350,
+        Copy_ResultWin = 1351,
+        Copy_ResultLose = 1352,
+        Copy_UseTime = 1353,
+        Title_Gained = 1354,
+        Recharge_MonthCardEnd = 1355,
+        Arena_PrepareCountDown = 1356,
+        Arena_BattleCountDown = 1357,
         personality_confirm = 1001,
         D_4 = 1002,
         Common_Agree = 1003,

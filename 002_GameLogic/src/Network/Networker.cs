@@ -125,7 +125,9 @@ namespace Network
             {
                 return null;
             }
-            return ((IPEndPoint)client.Client.LocalEndPoint).Address.ToString();
+            IPAddress address = ((IPEndPoint)client.Client.LocalEndPoint).Address;
+            // A dual-stack socket reports an IPv4 address in its IPv6 form (::ffff:a.b.c.d).
+            return (address.IsIPv4MappedToIPv6 ? address.MapToIPv4() : address).ToString();
         }
 
         void ReceiveLoop(object state)

@@ -36,6 +36,11 @@ namespace Network.Messages
         MSG_U2GS_RequestBattleNotes = 27,
         MSG_GS2U_BattleNotes = 28,
 
+        // Scene screens (1400-1499)
+        MSG_U2GS_InvateEnterCopyMapAck = 1400,
+        MSG_U2GS_RequestRank = 1401,
+        MSG_U2GS_QueryPushPayData = 1402,
+
         // Login and world (1000-1099)
         MSG_U2GS_Login = 1000,
         MSG_GS2U_LoginAck = 1001,

@@ -921,6 +921,9 @@ namespace Network.Messages
     public class GS2U_CopyMapResult : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_CopyMapResult;
+        public uint m_copyMapID;
+        public byte m_result;
+        public uint m_useTime;
 
         public GS2U_CopyMapResult()
         {
@@ -942,6 +945,9 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_copyMapID = MessageSerializer.Read_UInt32(reader);
+            this.m_result = MessageSerializer.Read_Byte(reader);
+            this.m_useTime = MessageSerializer.Read_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -981,6 +987,8 @@ namespace Network.Messages
     public class GS2U_RequestAutoDealAck : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_RequestAutoDealAck;
+        public uint m_copyMapID;
+        public List<uint> m_itemIDs;
 
         public GS2U_RequestAutoDealAck()
         {
@@ -1002,6 +1010,8 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_copyMapID = MessageSerializer.Read_UInt32(reader);
+            this.m_itemIDs = MessageSerializer.Read_List_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1010,6 +1020,7 @@ namespace Network.Messages
     public class GS2U_CopyMapStatHurtList : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_CopyMapStatHurtList;
+        public List<CopyHurtInfo> m_hurtList;
 
         public GS2U_CopyMapStatHurtList()
         {
@@ -1031,6 +1042,7 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_hurtList = MessageSerializer.ReadList_CopyHurtInfo(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1103,6 +1115,8 @@ namespace Network.Messages
     public class GS2U_SendRank : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_SendRank;
+        public byte m_type;
+        public List<RankInfo> m_rankList;
 
         public GS2U_SendRank()
         {
@@ -1124,6 +1138,8 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_type = MessageSerializer.Read_Byte(reader);
+            this.m_rankList = MessageSerializer.ReadList_RankInfo(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1132,6 +1148,8 @@ namespace Network.Messages
     public class GS2U_SendPropList : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_SendPropList;
+        public ulong m_roleID;
+        public List<uint> m_propList;
 
         public GS2U_SendPropList()
         {
@@ -1153,6 +1171,8 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_roleID = MessageSerializer.Read_UInt64(reader);
+            this.m_propList = MessageSerializer.Read_List_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1258,6 +1278,8 @@ namespace Network.Messages
     public class GS2U_RequestRechargeAck : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_RequestRechargeAck;
+        public uint m_rechargeID;
+        public byte m_result;
 
         public GS2U_RequestRechargeAck()
         {
@@ -1279,6 +1301,8 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_rechargeID = MessageSerializer.Read_UInt32(reader);
+            this.m_result = MessageSerializer.Read_Byte(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1287,6 +1311,7 @@ namespace Network.Messages
     public class GS2U_RequestRechargeHasGiftIDListAck : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_RequestRechargeHasGiftIDListAck;
+        public List<uint> m_giftIDList;
 
         public GS2U_RequestRechargeHasGiftIDListAck()
         {
@@ -1308,6 +1333,7 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_giftIDList = MessageSerializer.Read_List_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1316,6 +1342,7 @@ namespace Network.Messages
     public class GS2U_OwnTitleList : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_OwnTitleList;
+        public List<uint> m_titleList;
 
         public GS2U_OwnTitleList()
         {
@@ -1337,6 +1364,7 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_titleList = MessageSerializer.Read_List_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1345,6 +1373,7 @@ namespace Network.Messages
     public class GS2U_AddTitle : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_AddTitle;
+        public uint m_titleID;
 
         public GS2U_AddTitle()
         {
@@ -1366,6 +1395,7 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_titleID = MessageSerializer.Read_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1374,6 +1404,7 @@ namespace Network.Messages
     public class GS2U_DelTitle : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_DelTitle;
+        public uint m_titleID;
 
         public GS2U_DelTitle()
         {
@@ -1395,6 +1426,7 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_titleID = MessageSerializer.Read_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
@@ -1587,6 +1619,7 @@ namespace Network.Messages
     public class GS2U_GetRewardUpdateResource : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_GetRewardUpdateResource;
+        public byte m_state;
 
         public GS2U_GetRewardUpdateResource()
         {
@@ -1608,6 +1641,7 @@ namespace Network.Messages
         {
             long totalBytesNum = reader.BaseStream.Position;
 
+            this.m_state = MessageSerializer.Read_Byte(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }
