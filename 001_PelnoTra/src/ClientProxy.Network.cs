@@ -18,7 +18,10 @@ public partial class ClientProxy
         Singleton<GameSettingData>.Instance.Initialize();
         Singleton<TeamManager>.Instance.Initialize();
         Singleton<Goods.BackpackInfoManager>.Instance.Initialize();
+        Singleton<Shop.ShopManager>.Instance.Initialize();
+        Singleton<Welfare.WelfareManager>.Instance.Initialize();
         Singleton<CrossServerArenaManager>.Instance.Initialize();
+        Singleton<Marriage.MarriageManager>.Instance.Initialize();
     }
 
     void ConnectAndLogin()
@@ -36,10 +39,17 @@ public partial class ClientProxy
     }
 
     /// <summary>
-    /// The end of the managers' life: their handlers go, and so does the connection.
+    /// The managers stop with the proxy, so a new proxy does not register their handlers twice;
+    /// the connection goes too.
     /// </summary>
     void OnDestroy()
     {
+        Singleton<Marriage.MarriageManager>.Instance.Uninitialize();
+        Singleton<TeamManager>.Instance.Uninitialize();
+        Singleton<GameSettingData>.Instance.Uninitialize();
+        Singleton<CrossServerArenaManager>.Instance.Uninitialize();
+        Singleton<Welfare.WelfareManager>.Instance.Uninitialize();
+        Singleton<Shop.ShopManager>.Instance.Uninitialize();
         Singleton<Goods.BackpackInfoManager>.Instance.Uninitialize();
         Singleton<TransformManager>.Instance.Uninitialize();
         Singleton<SkillManager>.Instance.Uninitialize();

@@ -22,5 +22,6 @@ public enum RolebaseAttribute
     PriProp_PlayerForce,
     EnterGameTime,
     TeamID,
+    BindDiamond,
     PriProp_PlayerJoinState,
 }
