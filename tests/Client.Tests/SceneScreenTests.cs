@@ -106,7 +106,12 @@ namespace Client.Tests
             Send(new GS2U_CopyMapProcess { m_curSchedule = 1, m_allSchedule = 3 });
             Assert.Equal("1/3", Text("UIRoot/CopyProcessPanel/Process"));
 
+            WorldState.activeScene.mapId = 5001;
             Send(new GS2U_CopyMapProcess { m_curSchedule = 4, m_allSchedule = 3 });
+            Transform camera = Singleton<UIManager>.Instance.camera.transform;
+            Transform effect = camera.GetChild(camera.childCount - 1);
+            Assert.Equal("ui/g_15", effect.name);
+            Assert.Equal(Screen.height * 0.15f, effect.localPosition.y);
             Send(new GS2U_CopyMapResult { m_copyMapID = 5001, m_result = 1, m_useTime = 90 });
             Send(new GS2U_CopyMapStatHurtList { m_hurtList = new List<CopyHurtInfo> { new CopyHurtInfo { m_name = "screens", m_hurt = 1200 } } });
             EngineLoop.RunFrames(1);
@@ -116,6 +121,15 @@ namespace Client.Tests
             Assert.Equal(TextManager.GetText_S(TextDef.Copy_ResultWin), Text("UIRoot/CopyResultPanel/Result"));
             Assert.Equal(Fmt(TextDef.Copy_UseTime, 90), Text("UIRoot/CopyResultPanel/Time"));
             Assert.Equal("screens 1200", Text("UIRoot/CopyResultPanel/Hurt"));
+        }
+
+        [Fact]
+        public void CopyCompletedOnAMapWithoutARowStillOpensTheResultScreen()
+        {
+            WorldState.activeScene.mapId = 999;
+            Send(new GS2U_CopyMapProcess { m_curSchedule = 2, m_allSchedule = 1 });
+
+            Assert.NotNull(Game.GlobalUI.sharedInstance.TryGet<CopyResultPanel>(Game.GlobalUI.GroupId.Default));
         }
 
         [Fact]
