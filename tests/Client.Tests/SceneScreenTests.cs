@@ -167,6 +167,14 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void UsedHpItemShowsItsResultOverTheLocalPlayer()
+        {
+            Send(new GS2U_UseItemResult { m_itemID = 4003, m_itemNum = 1, m_result = 120 });
+
+            Assert.Equal("120", Text("Scene/LocalPlayer/CombatMsg"));
+        }
+
+        [Fact]
         public void UnknownItemIdShowsNothing()
         {
             Send(new GS2U_UseItemResult { m_itemID = 99999, m_itemNum = 1 });
