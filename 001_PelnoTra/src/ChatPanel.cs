@@ -52,13 +52,26 @@ public class ChatPanel : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// A voice message shows as a line naming its speaker and length.
+    /// </summary>
     public void OnNetMessage(GS2U_RespChatVoice msg)
     {
-        // The voice answer carries no field the client reads yet, so there is nothing to show.
+        GS2U_Chatinfo line = new GS2U_Chatinfo();
+        line.m_content = msg.m_name + ": " + string.Format(Locale.TextManager.GetText_S(Locale.TextDef.Chat_Voice), msg.m_voiceSeconds);
+        ShowMessage(line);
     }
 
+    /// <summary>
+    /// A voice error shows its code's text as a line; a code without a text shows nothing.
+    /// </summary>
     public void OnNetMessage(GS2U_RespChatVoiceError msg)
     {
-        // The voice error carries no field the client reads yet, so there is nothing to show.
+        if (GameLogic.ErrorDesc.GetDesc(msg.m_errorCode) != null)
+        {
+            GS2U_Chatinfo line = new GS2U_Chatinfo();
+            line.m_content = GameLogic.ErrorDesc.Format(msg.m_errorCode);
+            ShowMessage(line);
+        }
     }
 }

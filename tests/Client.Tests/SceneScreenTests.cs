@@ -88,8 +88,13 @@ namespace Client.Tests
         public void ChatOnTeamChannelShowsTheServerStringsText()
         {
             Send(new GS2U_Chatinfo { m_channel = (int)ChatType.ChatType_Team, m_content = "1" });
+            Send(new GS2U_RespChatVoice { m_name = "ally", m_voiceSeconds = 4 });
+            Send(new GS2U_RespChatVoiceError { m_errorCode = GameLogic.ErrorCode.ChatErrorMsgTooLong });
 
-            Assert.Equal("S1 Dawn", Text("MainPanel/Bottom/Chat/Label"));
+            string[] lines = Text("MainPanel/Bottom/Chat/Label").Split('\n');
+            Assert.Equal("S1 Dawn", lines[0]);
+            Assert.Equal("ally: " + Fmt(TextDef.Chat_Voice, 4), lines[1]);
+            Assert.Equal(GameLogic.ErrorDesc.Format(GameLogic.ErrorCode.ChatErrorMsgTooLong), lines[2]);
         }
 
         [Fact]

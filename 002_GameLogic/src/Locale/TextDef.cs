@@ -15,6 +15,7 @@ namespace Locale
         Recharge_MonthCardEnd = 1355,
         Arena_PrepareCountDown = 1356,
         Arena_BattleCountDown = 1357,
+        Chat_Voice = 1358,
         personality_confirm = 1001,
         D_4 = 1002,
         Common_Agree = 1003,

@@ -343,6 +343,8 @@ namespace Network.Messages
     public class GS2U_RespChatVoice : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_RespChatVoice;
+        public string m_name = string.Empty;
+        public uint m_voiceSeconds;
 
         public GS2U_RespChatVoice()
         {
@@ -359,6 +361,16 @@ namespace Network.Messages
         {
             return MessageType.MSG_GS2U_RespChatVoice;
         }
+
+        public override int Deserialize(BinaryReader reader)
+        {
+            long totalBytesNum = reader.BaseStream.Position;
+
+            this.m_name = MessageSerializer.Read_String(reader);
+            this.m_voiceSeconds = MessageSerializer.Read_UInt32(reader);
+
+            return (int)(reader.BaseStream.Position - totalBytesNum);
+        }
     }
 
     /// <summary>
@@ -367,6 +379,7 @@ namespace Network.Messages
     public class GS2U_RespChatVoiceError : BaseMessage
     {
         public const MessageType ID = MessageType.MSG_GS2U_RespChatVoiceError;
+        public int m_errorCode;
 
         public GS2U_RespChatVoiceError()
         {
@@ -382,6 +395,15 @@ namespace Network.Messages
         public override MessageType GetId()
         {
             return MessageType.MSG_GS2U_RespChatVoiceError;
+        }
+
+        public override int Deserialize(BinaryReader reader)
+        {
+            long totalBytesNum = reader.BaseStream.Position;
+
+            this.m_errorCode = MessageSerializer.Read_Int32(reader);
+
+            return (int)(reader.BaseStream.Position - totalBytesNum);
         }
     }
 }
