@@ -126,6 +126,10 @@ namespace Client.Tests
             Assert.Equal(TextManager.GetText_S(TextDef.Copy_ResultWin), Text("UIRoot/CopyResultPanel/Result"));
             Assert.Equal(Fmt(TextDef.Copy_UseTime, 90), Text("UIRoot/CopyResultPanel/Time"));
             Assert.Equal("screens 1200", Text("UIRoot/CopyResultPanel/Hurt"));
+
+            Singleton<UIManager>.Instance.OpenScene<CopyClearPanel>(CopyClearPanel.Path, true, true);
+            Send(new GS2U_RequestAutoDealAck { m_copyMapID = 5001, m_itemIDs = new List<uint> { 2001, 99999 } });
+            Assert.Equal("Iron Ore\n99999", Text("UIRoot/CopyClearPanel/Items"));
         }
 
         [Fact]
@@ -149,6 +153,15 @@ namespace Client.Tests
             Assert.Equal("10", Text("UIRoot/CopyMadeaArtifactPanel/Time"));
             EngineLoop.RunFrames(95);
             Assert.Equal("7", Text("UIRoot/CopyMadeaArtifactPanel/Time"));
+
+            Send(new GS2U_ResetCopyMap { m_copyMapID = 5001 });
+            Assert.Equal(Fmt(TextDef.Copy_ResetMapTips, "Goblin Cave"), Text("UIRoot/MessageBoxPanel/Content"));
+            int best = 0;
+            Action<int, int> slot = (int map, int score) => best = score;
+            Game.Sig.Copy.slot_HightestScoreChanged += slot;
+            Send(new GS2U_RequestTargetCopyMapScore { m_targetCopyMapID = 5001, m_highestScore = 880 });
+            Game.Sig.Copy.slot_HightestScoreChanged -= slot;
+            Assert.Equal(880, best);
         }
 
         [Fact]
