@@ -9,15 +9,6 @@ namespace Database
         public string text;
 
         /// <summary>
-        /// A server text in the player's language: a number that names a row gives that row's
-        /// text (as ParseNotice); anything else is shown as it came.
-        /// </summary>
-        public static string Localize(string text)
-        {
-            return ParseNotice(text);
-        }
-
-        /// <summary>
         /// The text of a string that the server sent: a number that names a row gives that row's
         /// text; anything else is shown as it came.
         /// </summary>

@@ -574,7 +574,7 @@ namespace PelnoTra
                     || msg.m_channel == (int)ChatType.ChatType_Team
                     || msg.m_channel == (int)ChatType.ChatType_GM)
                 {
-                    msg.m_content = Database.ServerStrings.Localize(msg.m_content);
+                    msg.m_content = Database.ServerStrings.ParseNotice(msg.m_content);
                 }
                 
 
@@ -755,7 +755,7 @@ namespace PelnoTra
 
         void OnNetMessage(GS2U_DeadToTeam msg)
         {
-            msg.m_killerName = ServerStrings.Localize(msg.m_killerName);
+            msg.m_killerName = ServerStrings.ParseNotice(msg.m_killerName);
             Game.Sig.player.emit_PlayerDead_NoEntity.Invoke(msg);
         }
 
