@@ -61,8 +61,8 @@ public class AssetsPathMapping : Singleton<AssetsPathMapping>
     }
 
     /// <summary>
-    /// Maps each '/' segment through the index map. Mapped segments get a trailing '/', unmapped
-    /// ones are appended as they are. For example, with "a" mapped to "Dir", "a/b" gives "Dir/b".
+    /// Maps each '/' segment through the index map. Mapped segments are replaced; every segment but
+    /// the last keeps its trailing '/'. For example, with "a" mapped to "Dir", "a/b" gives "Dir/b".
     /// </summary>
     public string ConvertPath(string path)
     {

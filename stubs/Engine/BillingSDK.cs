@@ -6,7 +6,7 @@ using UnityEngine;
 public static class BillingSDK
 {
     /// <summary>What Pay answers; false (unpaid) unless a test sets it.</summary>
-    public static bool testAnswerPaid = false;
+    internal static bool testAnswerPaid = false;
 
     public static void Pay(string productId, Action<bool> onResult)
     {
