@@ -11,6 +11,7 @@ public partial class ClientProxy
     void InitializeManagers()
     {
         Singleton<GameObjectPool>.Instance.Initialize();
+        PelnoTra.ModelPathMan.EnsureLoaded();
         Singleton<ErrorManager>.Instance.Initialize();
         Singleton<LoginLogic>.Instance.Initialize();
         Singleton<SkillManager>.Instance.Initialize();

@@ -1,5 +1,6 @@
 // Stand-in for the pool library (PoolManager): named pools (SpawnPool) that hold pools of one prefab
-// each (PrefabPool). Only the members the game calls; global namespace, as the game uses it.
+// each (PrefabPool), spawning instances and taking them back. Only the members the game calls; global
+// namespace, as the game uses it. Culling is not carried out: the settings are only held.
 using System.Collections.Generic;
 using System.Threading;
 using UnityEngine;
@@ -57,6 +58,64 @@ public class SpawnPool : MonoBehaviour
         Monitor.Exit(m_prefabPools);
     }
 
+    /// <summary>Adds a prefab pool; its instances live under this pool's object.</summary>
+    public void CreatePrefabPool(PrefabPool prefabPool)
+    {
+        lock (m_prefabPools)
+        {
+            m_prefabPools.Add(prefabPool);
+        }
+    }
+
+    /// <summary>
+    /// An instance of the prefab: a despawned one again if its pool has one, else a new copy. The
+    /// prefab must have a prefab pool here.
+    /// </summary>
+    public Transform Spawn(Transform prefab)
+    {
+        PrefabPool prefabPool = Find(prefab);
+        Transform instance;
+        if (prefabPool.despawned.Count > 0)
+        {
+            instance = prefabPool.despawned[prefabPool.despawned.Count - 1];
+            prefabPool.despawned.RemoveAt(prefabPool.despawned.Count - 1);
+        }
+        else
+        {
+            instance = ((GameObject)Object.Instantiate(prefab.gameObject)).transform;
+        }
+        instance.parent = transform;
+        instance.gameObject.SetActive(true);
+        prefabPool.spawned.Add(instance);
+        return instance;
+    }
+
+    /// <summary>Puts a spawned instance back: inactive under the pool, ready for the next Spawn.</summary>
+    public void Despawn(Transform instance)
+    {
+        lock (m_prefabPools)
+        {
+            foreach (PrefabPool prefabPool in m_prefabPools)
+            {
+                if (prefabPool.spawned.Remove(instance))
+                {
+                    instance.gameObject.SetActive(false);
+                    instance.parent = transform;
+                    prefabPool.despawned.Add(instance);
+                    return;
+                }
+            }
+        }
+    }
+
+    private PrefabPool Find(Transform prefab)
+    {
+        lock (m_prefabPools)
+        {
+            return m_prefabPools.Find(p => p.prefab == prefab);
+        }
+    }
+
     void OnDestroy()
     {
         PoolManager.Pools.Remove(this);
@@ -82,10 +141,19 @@ public class PrefabPool
         }
     }
 
+    public Transform prefab;
     public string _prefabName;
+    public readonly List<Transform> spawned = new List<Transform>();
+    public readonly List<Transform> despawned = new List<Transform>();
     public bool cullDespawned;
     public int cullAbove;
     public int cullDelay;
+
+    public PrefabPool(Transform prefab)
+    {
+        this.prefab = prefab;
+        _prefabName = prefab.name;
+    }
 
     public string prefabName
     {

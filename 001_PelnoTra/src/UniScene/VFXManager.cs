@@ -87,5 +87,12 @@ namespace UniScene
         public static int UI = 5;
         // The layer of what is drawn above every screen.
         public static int UITop = 8;
+        // Objects that take no touches (the engine's "Ignore Raycast").
+        public static int IgnoreRaycast = 2;
+        public static int SceneObject = 9;
+        // Mission objects that can be used (touched).
+        public static int MissionObjection = 10;
+        // Objects not yet ready to be touched (models still loading).
+        public static int UnselectableObj = 11;
     }
 }

@@ -80,6 +80,12 @@ namespace Database
             return keys;
         }
 
+        /// <summary>Reads the table's file now if it has not been read yet.</summary>
+        public static void EnsureLoaded()
+        {
+            Load();
+        }
+
         private static void Load()
         {
             if (s_rows != null)
