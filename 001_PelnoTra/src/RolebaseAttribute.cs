@@ -24,4 +24,6 @@ public enum RolebaseAttribute
     TeamID,
     BindDiamond,
     PriProp_PlayerJoinState,
+    Camp,
+    GuildID,
 }

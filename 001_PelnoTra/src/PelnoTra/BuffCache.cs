@@ -19,6 +19,21 @@ namespace PelnoTra
             return m_buffs.TryGetValue(uid, out info) ? info : null;
         }
 
+        /// <summary>
+        /// The first buff of this buff id (table id), or null.
+        /// </summary>
+        public BuffInfo FindBuffByID(int id)
+        {
+            foreach (BuffInfo info in m_buffs.Values)
+            {
+                if (info.m_id == id)
+                {
+                    return info;
+                }
+            }
+            return null;
+        }
+
         public void EnCache(BuffInfo info)
         {
             m_buffs[info.m_uid] = info;

@@ -1,10 +1,8 @@
 using UnityEngine;
 using System;
-using Common.Hellgate;
 using Network.Messages;
 using Guild;
 using Locale;
-using CopyUI;
 namespace PelnoTra
 {
 	public class MissionObject : UniScene.Object
@@ -68,7 +66,7 @@ namespace PelnoTra
 			{
 				// The equip slot holds the packed value, so the table id is kept and only the
 				// animation part is replaced.
-				UniScene.EntitySkin.EquipInfo equip = m_skin.Get(RoleEquipment.EquipIndex.Default);
+				UniScene.EntitySkin.EquipInfoData equip = m_skin.Get(RoleEquipment.EquipIndex.Default);
 				int index = 0;
 				/*  得到当前预制体的关联id    */
 				int id = UnpackId (equip.id, out index);
@@ -309,7 +307,7 @@ namespace PelnoTra
 								// While buff 20020 is active the box can't be opened. With no
 								// active scene or player, the key is always refused, and no prompt
 								// is shown.
-								Buff buf = player.buffCache.FindBuffByID(20020);
+								BuffInfo buf = player.buffCache.FindBuffByID(20020);
 								if (buf == null)
 								{
 									return true;

@@ -16,6 +16,11 @@ namespace PelnoTra
         /// </summary>
         void OnNetMessage(GS2U_BroadcastAppear msg)
         {
+            if (msg.m_type == GS2U_BroadcastAppear.Kind.Collection || msg.m_type == GS2U_BroadcastAppear.Kind.UseableObject)
+            {
+                OnMissionObjectAppear(msg);
+                return;
+            }
             GameObject go = new GameObject(msg.m_type + "_" + msg.m_code);
             Character entity;
             switch (msg.m_type)

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Database;
 using Network.Messages;
 using UnityEngine;
+using Object = UnityEngine.Object;
 
 namespace PelnoTra
 {

@@ -39,6 +39,13 @@ namespace UniScene
         }
 
         /// <summary>
+        /// A touch on one of the scene's objects (its kind picks or uses it).
+        /// </summary>
+        public virtual void OnTouchObject(Object obj)
+        {
+        }
+
+        /// <summary>
         /// Puts the entity's object under the scene's root and adds it to the scene's entities.
         /// </summary>
         public void AddEntity(Entity entity)

@@ -6,6 +6,7 @@ using Network;
 using Network.Messages;
 using UnityEngine;
 using Common;
+using Object = UnityEngine.Object;
 
 namespace Welfare
 {

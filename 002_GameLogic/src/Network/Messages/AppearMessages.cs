@@ -4,7 +4,8 @@ namespace Network.Messages
 {
     /// <summary>
     /// A character other than the local player entering the scene: its code, what it is and where it
-    /// stands (the pair to GS2U_BroadcastDisapear).
+    /// stands (the pair to GS2U_BroadcastDisapear); for a mission object (kind: its target type,
+    /// Collection or UseableObject) also its Database.Object id.
     /// </summary>
     public class GS2U_BroadcastAppear : BaseMessage
     {
@@ -13,12 +14,15 @@ namespace Network.Messages
         public Kind m_type;
         public float m_x;
         public float m_y;
+        public uint m_id;
 
         public enum Kind : byte
         {
             Player = 1,
             Pet = 2,
             Monster = 3,
+            Collection = 13,
+            UseableObject = 15,
         }
 
         public GS2U_BroadcastAppear()
@@ -45,6 +49,7 @@ namespace Network.Messages
             this.m_type = (Kind)MessageSerializer.Read_Byte(reader);
             this.m_x = MessageSerializer.Read_Single(reader);
             this.m_y = MessageSerializer.Read_Single(reader);
+            this.m_id = MessageSerializer.Read_UInt32(reader);
 
             return (int)(reader.BaseStream.Position - totalBytesNum);
         }

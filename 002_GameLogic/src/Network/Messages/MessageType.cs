@@ -96,6 +96,7 @@ namespace Network.Messages
         MSG_U2GS_AddArenaTeamMemberAck = 1151,
         MSG_U2GS_SendDeviceInfo = 1152,
         MSG_GS2U_BroadcastAppear = 1153,
+        MSG_U2GS_CollectObject = 1480,
 
         // Teams (2000-2199)
         MSG_GS2U_TeamInfo = 2000,
