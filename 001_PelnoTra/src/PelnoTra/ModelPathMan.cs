@@ -501,8 +501,10 @@ namespace PelnoTra
             if( group == null )
             {
                 // If no classifier claims the path, it is recorded under the Scene "default"
-                // group.
-                group = GetGroup("default", "Scene");
+                // group, and takes that group's settings.
+                poolName = "Scene";
+                groupName = "default";
+                group = GetGroup(groupName, poolName);
             }
 
             GameObjectPool.Instance.GetPool(group.poolName);
@@ -510,9 +512,8 @@ namespace PelnoTra
             group.loadHistory.Add(filePath);
 
             PrefabPool.Settings settings;
-            // The key is built from the last ClassifyResource outputs. A group with no entry, such
-            // as "VFX-equip" or "Scene-wing", gets no settings applied. The same holds for an
-            // unclassified path, whose pool name is null and so builds the key "-".
+            // The key is built from the chosen pool and group. A group with no entry, such as
+            // "VFX-equip" or "Scene-wing", gets no settings applied.
             if( s_prefabPoolSettings.TryGetValue(string.Format("{0}-{1}", poolName, groupName), out settings) )
             {
                 prefabPool.ApplySettings(settings);

@@ -54,7 +54,6 @@ namespace UniScene
         public UserDataDict userDataDict = new UserDataDict();
 
         private EquipInfoData[] m_equips = new EquipInfoData[] { new EquipInfoData() };
-        private ResHolder m_holder = null;
 
         public EntitySkin(Entity owner)
         {
@@ -76,8 +75,8 @@ namespace UniScene
         }
 
         /// <summary>
-        /// Puts data into the slot and, when the owner names another model for it, swaps the model;
-        /// false when the slot already held data.
+        /// Puts data into the slot and swaps the model for the one the owner names for it (when it
+        /// names one); false when the slot already held data.
         /// </summary>
         public bool SetEquipData(int slot, int data)
         {
@@ -92,7 +91,7 @@ namespace UniScene
             {
                 obj.OnEquipVisualChanged(equip);
                 string path = obj.GetEquipResourcePath(equip);
-                if (!string.IsNullOrEmpty(path) && (m_holder == null || m_holder.path != path))
+                if (!string.IsNullOrEmpty(path))
                 {
                     Transform old = root;
                     SetModel(GameAssetsLoader.LoadModelFromFileAsync(path, null, AssetLoadOption.InstantiatePrefab));
@@ -105,7 +104,6 @@ namespace UniScene
 
         private void SetModel(ResHolder holder)
         {
-            m_holder = holder;
             root = holder.go.transform;
             root.SetParent(owner.transform, false);
             body = root.GetComponentInChildren<SphereCollider>();
