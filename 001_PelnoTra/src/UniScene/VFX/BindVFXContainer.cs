@@ -19,11 +19,11 @@ namespace UniScene.VFX
 
         /// <summary>
         /// Plays the effect at path and returns its id. offset, when given, places it relative to
-        /// its parent. The target, scale and flag arguments are for effects that follow a target;
-        /// UI effects pass null and 1.
+        /// its parent. The target, speed and flag arguments are for effects that follow a target;
+        /// UI effects pass null and 1. scale sizes the effect (a selection ring to its target's body).
         /// </summary>
         public uint Play(string path, bool loop, Transform parent = null, Transform target = null, int layer = 0,
-            float scale = 1f, float speed = 1f, Vector3? offset = null, bool followParent = true, bool worldSpace = false)
+            float speed = 1f, float scale = 1f, Vector3? offset = null, bool followParent = true, bool worldSpace = false)
         {
             VFXBase vfx = Singleton<VFXManager>.Instance.Create(path, loop, parent != null ? parent : m_owner, layer);
             vfx.transform.localScale = Vector3.one * scale;
