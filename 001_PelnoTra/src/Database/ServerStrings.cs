@@ -8,11 +8,6 @@ namespace Database
         public int id;
         public string text;
 
-        public static string Localize(string text)
-        {
-            return text;
-        }
-
         /// <summary>
         /// The text of a string that the server sent: a number that names a row gives that row's
         /// text; anything else is shown as it came.
