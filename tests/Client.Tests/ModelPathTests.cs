@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Network.Messages;
 using PelnoTra;
 using UniScene;
 using UnityEngine;
@@ -26,9 +28,9 @@ namespace Client.Tests
             EngineLoop.Reset();
         }
 
-        static PrefabPool PrefabPoolOf(ResHolder holder)
+        static PrefabPool PrefabPoolOf(ResHolder holder, PoolName name = PoolName.Scene)
         {
-            SpawnPool pool = Singleton<GameObjectPool>.Instance.GetPool(PoolName.Scene);
+            SpawnPool pool = Singleton<GameObjectPool>.Instance.GetPool(name);
             try
             {
                 return pool.LockPrefabPoolsRef().Find(p => p._prefabName == holder.path);
@@ -140,6 +142,33 @@ namespace Client.Tests
             Assert.Equal("Prefab/role/player_2/player_2_1", ModelPathMan.GetPlayerDefaultModelPath(Career.SoulReaper));
             Assert.Equal("player_4_1", ModelPathMan.GetPlayerDefaultBodyModelName(Career.Magician));
             Assert.Equal("Prefab/role/player_5/w_5_101", ModelPathMan.GetPlayerModelPathGroup((int)Career.Mechanic).baseOffhandPath);
+        }
+
+        [Fact]
+        public void ResetCullSettingsKeepsEffectsOfSkillsBeingCast()
+        {
+            PrefabPool casting = PrefabPoolOf(GameAssetsLoader.LoadModelFromFileAsync("VFX/skill/skill_102", null, AssetLoadOption.InstantiatePrefab), PoolName.VFX);
+            PrefabPool other = PrefabPoolOf(GameAssetsLoader.LoadModelFromFileAsync("VFX/skill/skill_103", null, AssetLoadOption.InstantiatePrefab), PoolName.VFX);
+            casting.cullAbove = 99;
+            other.cullAbove = 99;
+            SkillComponent skills = new SkillComponent();
+            skills.OnNetMessage(new GS2U_InitiativeSkillSlotInfo { m_slotSkills = new List<uint> { 102, 103 } });
+            SkillComponent oldSkills = LPersistentData.skillStatus;
+            SkillCache oldCache = LPersistentData.skillCache;
+            LPersistentData.skillStatus = skills;
+            LPersistentData.skillCache = new SkillCache();
+            LPersistentData.skillCache.MarkPlay(102, true);
+            try
+            {
+                Assert.True(ModelPathMan.ResetPoolCullSettings(Singleton<GameObjectPool>.Instance.GetPool(PoolName.VFX)));
+                Assert.Equal(99, casting.cullAbove);
+                Assert.Equal(8, other.cullAbove);
+            }
+            finally
+            {
+                LPersistentData.skillStatus = oldSkills;
+                LPersistentData.skillCache = oldCache;
+            }
         }
     }
 }
