@@ -41,4 +41,13 @@ public class CopyProcessPanel : UIScene
         }
         panel.m_process.text = string.Format("{0}/{1}", msg.m_curSchedule, msg.m_allSchedule);
     }
+
+    /// <summary>
+    /// Whether the dungeon's progress uses the object: its row names the map the player is in.
+    /// </summary>
+    public bool IsCopyUseObject(int id)
+    {
+        Database.Object obj = Database.Object.Get(id);
+        return obj != null && PelnoTra.WorldState.activeScene != null && obj.copymap == PelnoTra.WorldState.activeScene.mapId;
+    }
 }
