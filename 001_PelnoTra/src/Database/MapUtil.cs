@@ -5,14 +5,16 @@ namespace Database
     /// </summary>
     public static class MapUtil
     {
+        /// <summary>True on the demon-subduing (fumo) maps.</summary>
         public static bool MapIsFumo(Mapsetting map)
         {
-            return false;
+            return map != null && map.GetMapType() == TMapType.Fumo;
         }
 
+        /// <summary>True on the artifact-making copy maps.</summary>
         public static bool MapIsArtifactMake(Mapsetting map)
         {
-            return false;
+            return map != null && map.GetMapType() == TMapType.ArtifactMake;
         }
 
         /// <summary>True on the maps of the cross-server capture battlefield.</summary>

@@ -10,5 +10,7 @@ namespace Database
         PlanesBattle = 2,
         CrossSerCapture = 3,
         Arena = 4,
+        Fumo = 5,
+        ArtifactMake = 6,
     }
 }

@@ -9,6 +9,7 @@ namespace UniScene
     public class ActionCmdController
     {
         public Vector2 moveDirection = Vector2.zero;
+        private ActionCmd m_cmd = new ActionCmd();
 
         public virtual void Update(float deltaTime)
         {
@@ -24,7 +25,7 @@ namespace UniScene
 
         public ActionCmd GetCmd()
         {
-            return new ActionCmd();
+            return m_cmd;
         }
     }
 }
