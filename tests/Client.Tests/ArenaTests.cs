@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Common;
-using GameServer;
 using Locale;
-using Network;
 using Network.Messages;
 using PelnoTra;
 using UnityEngine;
@@ -18,21 +15,13 @@ namespace Client.Tests
     /// </summary>
     public abstract class ArenaWorld : IDisposable
     {
-        protected Server m_server;
-        List<string> m_serverLog = new List<string>();
+        WorldSession m_world = new WorldSession();
         protected ulong m_self;
 
         protected ArenaWorld(uint map)
         {
-            EngineLoop.Reset();
-            m_server = new Server();
-            m_server.startMap = map;
-            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("arena");
-            PumpUntil(() => WorldState.activeScene != null && WorldState.activeScene.GetLocalPlayer() != null);
+            m_world.server.startMap = map;
+            m_world.Login("arena", () => WorldState.activeScene != null && WorldState.activeScene.GetLocalPlayer() != null);
             m_self = LPersistentData.lpRoleId;
             CrossServerArenaManager.Instance.Initialize();
         }
@@ -41,46 +30,24 @@ namespace Client.Tests
         {
             CrossServerArenaManager.Instance.Uninitialize();
             Game.Sig.scene.emit_QuitToLogin();
-            Networker.Instance.Close();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            m_server.Stop();
-            EngineLoop.Reset();
-        }
-
-        protected static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         /// <summary>Pushes the message and runs the client until its handlers have had it.</summary>
         protected void Push(BaseMessage msg)
         {
-            bool seen = false;
-            NetMessageReg marker = new NetMessageReg(NetMessageReg.Bind<GS2U_HolidayLotteryList>((GS2U_HolidayLotteryList m) => seen = true));
-            m_server.Push(msg);
-            m_server.Push(new GS2U_HolidayLotteryList());
-            PumpUntil(() => seen);
-            marker.Dispose();
+            m_world.Push<GS2U_HolidayLotteryList>(msg);
             EngineLoop.RunFrames(1);
         }
 
         protected bool ServerGot(string start)
         {
-            lock (m_serverLog)
-            {
-                return m_serverLog.Exists(l => l.StartsWith("recv " + start));
-            }
+            return m_world.ServerLog.Exists(l => l.StartsWith("recv " + start));
         }
 
         protected void AssertServerGets(string start)
         {
-            PumpUntil(() => ServerGot(start));
+            WorldSession.PumpUntil(() => ServerGot(start));
         }
 
         protected static string Text(string path)

@@ -16,15 +16,11 @@ namespace Client.Tests
     // GlobalSetup maxlv1 = 8), with the bag pushed by the game server stand-in.
     public class CraftingTests : IDisposable
     {
-        readonly Server m_server = new Server();
-        readonly List<string> m_log = new List<string>();
+        readonly WorldSession m_world = new WorldSession();
 
         public CraftingTests()
         {
-            EngineLoop.Reset();
-            m_server.Log = (string line) => { lock (m_log) { m_log.Add(line); } };
-            m_server.Start(0);
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
+            m_world.Connect();
             Singleton<BackpackInfoManager>.Instance.Initialize();
             LPersistentData.props = new RolePropertyComponent();
             LPersistentData.props.SetBaseProp(RolebaseAttribute.Career, 1);
@@ -33,23 +29,8 @@ namespace Client.Tests
         public void Dispose()
         {
             Singleton<BackpackInfoManager>.Instance.Uninitialize();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            Networker.Instance.Close();
-            m_server.Stop();
+            m_world.Dispose();
             LPersistentData.props = null;
-            WorldState.activeScene = null;
-            EngineLoop.Reset();
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
         }
 
         // Pushes the bag (field=value texts of GS2U_BackpackInfo) and waits until the client has it.
@@ -58,11 +39,11 @@ namespace Client.Tests
             int got = 0;
             NetMessageReg reg = new NetMessageReg(NetMessageReg.Bind<GS2U_BackpackInfo>((GS2U_BackpackInfo msg) => got++));
             Stopwatch watch = Stopwatch.StartNew();
-            while (m_server.Push(WireFormat.Build("GS2U_BackpackInfo", fields)) == 0 && watch.ElapsedMilliseconds < 5000)
+            while (m_world.server.Push(WireFormat.Build("GS2U_BackpackInfo", fields)) == 0 && watch.ElapsedMilliseconds < 5000)
             {
                 System.Threading.Thread.Sleep(5);
             }
-            PumpUntil(() => got == 1);
+            WorldSession.PumpUntil(() => got == 1);
             reg.Dispose();
         }
 
@@ -102,7 +83,7 @@ namespace Client.Tests
             // Through the login, which opens the HUD; its MakeBtn opens the window on the items tab.
             Singleton<LoginLogic>.Instance.Initialize();
             Singleton<LoginLogic>.Instance.Login("craft");
-            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            WorldSession.PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
             LPersistentData.props.SetBaseProp(RolebaseAttribute.Career, 1);
             SetBag("m_itemIds=2001,2001", "m_itemCounts=2,1");
             EngineLoop.RunFrame();
@@ -119,7 +100,7 @@ namespace Client.Tests
             Assert.Equal("Iron Ore 3/5\nSpirit Crystal 0/1", page.Find("Detail/Materials").GetComponent<UILabel>().text);
 
             EngineLoop.Execute("click MakePanel/Items/Detail/MakeBtn");
-            PumpUntil(() => { lock (m_log) { return m_log.Contains("recv U2GS_ItemTinker m_tinkerId=2"); } });
+            m_world.WaitForServer("recv U2GS_ItemTinker m_tinkerId=2");
         }
 
         [Fact]

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Common;
-using GameServer;
 using Locale;
-using Network;
 using Network.Messages;
 using PelnoTra;
 using UnityEngine;
@@ -17,8 +14,7 @@ namespace Client.Tests
         ulong Code;
         MainPanel m_panel;
         LocalPlayer m_player;
-        Server m_server;
-        List<string> m_serverLog = new List<string>();
+        WorldSession m_world;
 
         /// <summary>
         /// Logs in to the server stand-in, which enters the world and opens the HUD (the role is
@@ -27,17 +23,11 @@ namespace Client.Tests
         /// </summary>
         void Enter()
         {
-            EngineLoop.Reset();
+            m_world = new WorldSession();
             Singleton<TransformManager>.Instance.transFormSkillId = 0;
             Singleton<TransformManager>.Instance.transformSkill = null;
             PowerSavingTips.m_isOpenPowerSaving = true;
-            m_server = new Server();
-            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("hud");
-            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            m_world.Login("hud", () => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
 
             m_panel = Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>();
             m_player = WorldState.activeScene.GetLocalPlayer();
@@ -53,25 +43,7 @@ namespace Client.Tests
 
         public void Dispose()
         {
-            Networker.Instance.Close();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            if (m_server != null)
-            {
-                m_server.Stop();
-            }
-            EngineLoop.Reset();
-            WorldState.activeScene = null;
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         static GameObject Find(string path)
@@ -250,7 +222,7 @@ namespace Client.Tests
             Enter();
 
             EngineLoop.Execute("press MainPanel/BottomRight/SkillOffset/AllSkill/Skill_0/Button");
-            PumpUntil(() => { lock (m_serverLog) { return m_serverLog.Exists((string l) => l.Contains("U2GS_UseSkillRequest") && l.Contains("101")); } });
+            WorldSession.PumpUntil(() => m_world.ServerLog.Exists((string l) => l.Contains("U2GS_UseSkillRequest") && l.Contains("101")));
         }
 
         [Fact]

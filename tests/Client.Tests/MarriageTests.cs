@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Common;
-using GameServer;
 using Locale;
 using Marriage;
-using Network;
 using Network.Messages;
 using PelnoTra;
 using UnityEngine;
@@ -15,59 +12,28 @@ namespace Client.Tests
 {
     public class MarriageTests : IDisposable
     {
-        Server m_server;
-        List<string> m_serverLog = new List<string>();
+        WorldSession m_world = new WorldSession();
         MarriageManager m_manager = Singleton<MarriageManager>.Instance;
 
         /// <summary>Logs in to the server stand-in, which enters the world and opens the HUD.</summary>
         public MarriageTests()
         {
-            EngineLoop.Reset();
             m_manager.listEngagementCell = null;
             m_manager.ClearData();
-            m_server = new Server();
-            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
             m_manager.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("bride");
-            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            m_world.Login("bride", () => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
         }
 
         public void Dispose()
         {
             m_manager.Uninitialize();
-            Networker.Instance.Close();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            m_server.Stop();
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         /// <summary>Pushes the message and waits until the client handled it.</summary>
         void Receive(BaseMessage msg)
         {
-            bool handled = false;
-            NetMessageReg marker = new NetMessageReg(NetMessageReg.Bind<GS2U_NoticCd>((GS2U_NoticCd m) => handled = true));
-            m_server.Push(msg);
-            m_server.Push(new GS2U_NoticCd());
-            PumpUntil(() => handled);
-            marker.Dispose();
-        }
-
-        void WaitForServer(string line)
-        {
-            PumpUntil(() => { lock (m_serverLog) { return m_serverLog.Contains(line); } });
+            m_world.Push<GS2U_NoticCd>(msg);
         }
 
         static string Text(string path)
@@ -133,7 +99,7 @@ namespace Client.Tests
             Assert.Contains("Groom", Text("ConfirmPanel/Content"));
 
             EngineLoop.Execute("click ConfirmPanel/OkBtn");
-            WaitForServer("recv U2GS_MarriageBuild_AnotherReply m_operationCode=0");
+            m_world.WaitForServer("recv U2GS_MarriageBuild_AnotherReply m_operationCode=0");
             EngineLoop.RunFrames(1);
             Assert.Null(Find<ConfirmPanel>());
         }
@@ -143,14 +109,14 @@ namespace Client.Tests
         {
             Receive(new GS2U_MarriageCancel_AskAnother { m_proposerRoleName = "Groom", m_timeWait = 30 });
             EngineLoop.Execute("click ConfirmPanel/CancelBtn");
-            WaitForServer("recv U2GS_MarriageCancel_AnotherReply m_operationCode=1");
+            m_world.WaitForServer("recv U2GS_MarriageCancel_AnotherReply m_operationCode=1");
             EngineLoop.RunFrames(1);
 
             // 1700006400 is 2023-11-15 00:00 UTC; slot 7 starts at 12:00.
             Receive(new GS2U_MarriageEngagementBuild_AskAnother { m_weddingID = 1700006407, m_suitorRoleName = "Groom", m_timeWait = 30 });
             Assert.Equal(string.Format(Tr(TextDef.GS2U_MarriageEngagementBuild_AskAnother), "Groom", "11", "15", 12, "00"), Text("ConfirmPanel/Content"));
             EngineLoop.Execute("click ConfirmPanel/CancelBtn");
-            WaitForServer("recv U2GS_MarriageEngagementBuild_AnotherReply m_operationCode=1");
+            m_world.WaitForServer("recv U2GS_MarriageEngagementBuild_AnotherReply m_operationCode=1");
         }
 
         [Fact]
@@ -161,7 +127,7 @@ namespace Client.Tests
             Assert.Equal("1", Text("ConfirmPanel/Time"));
 
             EngineLoop.RunFrames(31);
-            WaitForServer("recv U2GS_MarriageBuild_AnotherReply m_operationCode=1");
+            m_world.WaitForServer("recv U2GS_MarriageBuild_AnotherReply m_operationCode=1");
             Assert.Null(Find<ConfirmPanel>());
         }
 
@@ -175,11 +141,8 @@ namespace Client.Tests
 
             Receive(new GS2U_MarriageCancel_AskForPay { m_costCoinNumber = 520, m_timeWait = 30 });
             EngineLoop.Execute("click ConfirmPanel/OkBtn");
-            WaitForServer("recv U2GS_MarriageCancel_ReplyToPay m_operationCode=0");
-            lock (m_serverLog)
-            {
-                Assert.Single(m_serverLog.FindAll(l => l.StartsWith("recv U2GS_MarriageCancel_ReplyToPay")));
-            }
+            m_world.WaitForServer("recv U2GS_MarriageCancel_ReplyToPay m_operationCode=0");
+            Assert.Single(m_world.ServerLog.FindAll(l => l.StartsWith("recv U2GS_MarriageCancel_ReplyToPay")));
         }
 
         [Fact]
@@ -281,7 +244,7 @@ namespace Client.Tests
             Receive(new GS2U_MarriageFastrackCreate_AskAnother { m_roleName = "Groom" });
             Assert.Contains("Groom", Text("MessageBoxPanel/Content"));
             EngineLoop.Execute("click MessageBoxPanel/Button1");
-            WaitForServer("recv U2GS_MarriageFastrackCreate_AnotherReply m_operationCode=0");
+            m_world.WaitForServer("recv U2GS_MarriageFastrackCreate_AnotherReply m_operationCode=0");
         }
 
         [Fact]
@@ -299,7 +262,7 @@ namespace Client.Tests
             Assert.Equal(UniScene.EntityState._Begin, npc.fsm.state);
 
             m_manager.RequestMarriageDance();
-            WaitForServer("recv U2GS_MarriageDance_Request ");
+            m_world.WaitForServer("recv U2GS_MarriageDance_Request ");
         }
 
         [Fact]

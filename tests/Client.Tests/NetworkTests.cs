@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
-using GameServer;
 using Network;
 using Network.Messages;
 using PelnoTra;
@@ -15,40 +13,24 @@ namespace Client.Tests
     [Collection("Network")]
     public class NetworkTests : IDisposable
     {
-        readonly Server m_server = new Server();
+        readonly WorldSession m_world = new WorldSession();
 
         public NetworkTests()
         {
-            m_server.Log = (string line) => { };
-            m_server.Start(0);
             WorldState.activeScene = null;
             LPersistentData.m_talentValue = null;
         }
 
         public void Dispose()
         {
-            Networker.Instance.Close();
-            m_server.Stop();
-            WorldState.activeScene = null;
-            EngineLoop.Reset();
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         void Connect()
         {
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
+            m_world.Connect();
             Stopwatch watch = Stopwatch.StartNew();
-            while (m_server.Push(new GS2U_NoticCd()) == 0 && watch.ElapsedMilliseconds < 5000)
+            while (m_world.server.Push(new GS2U_NoticCd()) == 0 && watch.ElapsedMilliseconds < 5000)
             {
                 System.Threading.Thread.Sleep(5);
             }
@@ -64,14 +46,14 @@ namespace Client.Tests
             NetMessageReg reg = new NetMessageReg(NetMessageReg.Bind<GS2U_NoticSys>((GS2U_NoticSys msg) => { got++; time = msg.m_time; }));
             NetMessageReg marker = new NetMessageReg(NetMessageReg.Bind<GS2U_OpenInterAc>((GS2U_OpenInterAc msg) => marks++));
 
-            m_server.Push(new GS2U_NoticSys { m_time = 42 });
-            PumpUntil(() => got == 1);
+            m_world.server.Push(new GS2U_NoticSys { m_time = 42 });
+            WorldSession.PumpUntil(() => got == 1);
             Assert.Equal(42u, time);
 
             reg.Dispose();
-            m_server.Push(new GS2U_NoticSys { m_time = 43 });
-            m_server.Push(new GS2U_OpenInterAc());
-            PumpUntil(() => marks == 1);
+            m_world.server.Push(new GS2U_NoticSys { m_time = 43 });
+            m_world.server.Push(new GS2U_OpenInterAc());
+            WorldSession.PumpUntil(() => marks == 1);
             Assert.Equal(1, got);
             marker.Dispose();
         }
@@ -79,15 +61,13 @@ namespace Client.Tests
         [Fact]
         public void LoginEntersTheWorldWithTheRoleTheServerMadeFromIt()
         {
-            List<string> serverLog = new List<string>();
-            m_server.Log = (string line) => { lock (serverLog) { serverLog.Add(line); } };
             Connect();
             Singleton<LoginLogic>.Instance.Initialize();
             try
             {
                 PanelTool.MaskUpdatingPanel(true);
                 Singleton<LoginLogic>.Instance.Login("tester");
-                PumpUntil(() => WorldState.activeScene != null);
+                WorldSession.PumpUntil(() => WorldState.activeScene != null);
                 Assert.Null(Singleton<Common.UIManager>.Instance.FindUISceneByType<UpdatingPanel>());
 
                 LocalPlayer player = WorldState.activeScene.GetLocalPlayer();
@@ -95,13 +75,10 @@ namespace Client.Tests
                 Assert.Same(LPersistentData.props, player.props);
                 Assert.Equal("tester", player.GetProp_Name());
                 Assert.NotEqual(0UL, LPersistentData.lpRoleId);
-                lock (serverLog)
-                {
-                    Assert.Contains("recv U2GS_Login m_account=tester", serverLog);
-                }
+                Assert.Contains("recv U2GS_Login m_account=tester", m_world.ServerLog);
 
-                m_server.Push(new GS2U_TalentInitAck());
-                PumpUntil(() => LPersistentData.m_talentValue != null);
+                m_world.server.Push(new GS2U_TalentInitAck());
+                WorldSession.PumpUntil(() => LPersistentData.m_talentValue != null);
             }
             finally
             {
@@ -121,8 +98,8 @@ namespace Client.Tests
                 GS2U_Error error = new GS2U_Error();
                 error.m_errorCode = GameLogic.ErrorCode.ChatErrorTaskNosubmit;
                 error.m_params.Add("序章");
-                m_server.Push(error);
-                PumpUntil(() => GameObject.Find("UIRoot/MessageBoxPanel") != null);
+                m_world.server.Push(error);
+                WorldSession.PumpUntil(() => GameObject.Find("UIRoot/MessageBoxPanel") != null);
 
                 Assert.Equal("需要完成主線[序章]任務才能在世界頻道聊天", GameObject.Find("UIRoot/MessageBoxPanel/Content").GetComponent<UILabel>().text);
             }

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Common;
-using GameServer;
 using Locale;
-using Network;
 using Network.Messages;
 using PelnoTra;
 using UnityEngine;
@@ -18,59 +15,23 @@ namespace Client.Tests
     /// </summary>
     public class SceneScreenTests : IDisposable
     {
-        Server m_server;
-        List<string> m_serverLog = new List<string>();
+        WorldSession m_world = new WorldSession();
 
         public SceneScreenTests()
         {
-            EngineLoop.Reset();
-            m_server = new Server();
-            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("screens");
-            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            m_world.Login("screens", () => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
             EngineLoop.RunFrames(1);
         }
 
         public void Dispose()
         {
-            Networker.Instance.Close();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            m_server.Stop();
-            EngineLoop.Reset();
-            WorldState.activeScene = null;
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         /// <summary>Pushes msg, then a marker, and dispatches until the marker arrives.</summary>
         void Send(BaseMessage msg)
         {
-            int marks = 0;
-            NetMessageReg marker = new NetMessageReg(NetMessageReg.Bind<GS2U_GuildList>((GS2U_GuildList m) => marks++));
-            m_server.Push(msg);
-            m_server.Push(new GS2U_GuildList());
-            PumpUntil(() => marks == 1);
-            marker.Dispose();
-        }
-
-        bool ServerGot(string line)
-        {
-            lock (m_serverLog)
-            {
-                return m_serverLog.Contains(line);
-            }
+            m_world.Push<GS2U_GuildList>(msg);
         }
 
         static string Text(string path)
@@ -147,7 +108,7 @@ namespace Client.Tests
             Send(new GS2U_InvateEnterCopyMap { m_copyMapID = 5002 });
             Assert.Equal(Fmt(TextDef.Copy_InviteEnter, "Dragon Lair"), Text("UIRoot/MessageBoxPanel/Content"));
             EngineLoop.Execute("click UIRoot/MessageBoxPanel/Button1");
-            PumpUntil(() => ServerGot("recv U2GS_InvateEnterCopyMapAck m_copyMapID=5002 m_result=1"));
+            m_world.WaitForServer("recv U2GS_InvateEnterCopyMapAck m_copyMapID=5002 m_result=1");
 
             Send(new GS2U_EnterBigGodWeaponCopyMapAck { m_countdownSeconds = 10 });
             Assert.Equal("10", Text("UIRoot/CopyMadeaArtifactPanel/Time"));
@@ -209,7 +170,7 @@ namespace Client.Tests
             Send(new GS2U_AddArenaTeamMemberRequest { m_roleID = 42, m_name = "rival" });
             Assert.Equal(Fmt(TextDef.ArenaTeamInvite, "rival"), Text("UIRoot/MessageBoxPanel/Content"));
             EngineLoop.Execute("click UIRoot/MessageBoxPanel/Button2");
-            PumpUntil(() => ServerGot("recv U2GS_AddArenaTeamMemberAck m_roleID=42 m_result=0"));
+            m_world.WaitForServer("recv U2GS_AddArenaTeamMemberAck m_roleID=42 m_result=0");
         }
 
         [Fact]
@@ -218,7 +179,7 @@ namespace Client.Tests
             Send(new GS2U_SendRank { m_type = 2, m_rankList = new List<RankInfo> { new RankInfo { m_name = "top", m_value = 90 }, new RankInfo { m_name = "next", m_value = 80 } } });
             Assert.Equal("1. top 90\n2. next 80", Text("UIRoot/RankPanel/List"));
             Send(new GS2U_RefreshRank { m_type = 2 });
-            PumpUntil(() => ServerGot("recv U2GS_RequestRank m_type=2"));
+            m_world.WaitForServer("recv U2GS_RequestRank m_type=2");
 
             Send(new GS2U_OwnTitleList { m_titleList = new List<uint> { 1 } });
             Send(new GS2U_AddTitle { m_titleID = 2 });
@@ -261,13 +222,10 @@ namespace Client.Tests
         {
             Send(new GS2U_PlayerInitEnd());
 
-            PumpUntil(() => ServerGot("recv U2GS_QueryPushPayData "));
-            lock (m_serverLog)
-            {
-                string report = m_serverLog.Find((string line) => line.StartsWith("recv U2GS_SendDeviceInfo "));
-                Assert.Contains("m_device_ver=" + System.Runtime.InteropServices.RuntimeInformation.OSDescription, report);
-                Assert.EndsWith("m_ip=3&127.0.0.1", report);
-            }
+            m_world.WaitForServer("recv U2GS_QueryPushPayData ");
+            string report = m_world.ServerLog.Find((string line) => line.StartsWith("recv U2GS_SendDeviceInfo "));
+            Assert.Contains("m_device_ver=" + System.Runtime.InteropServices.RuntimeInformation.OSDescription, report);
+            Assert.EndsWith("m_ip=3&127.0.0.1", report);
             Assert.True(ForceChangePanel.m_init);
         }
     }

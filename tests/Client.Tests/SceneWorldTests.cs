@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using GameServer;
-using Network;
 using Network.Messages;
 using PelnoTra;
 using UnityEngine;
@@ -17,36 +14,19 @@ namespace Client.Tests
     [Collection("Network")]
     public class SceneWorldTests : IDisposable
     {
-        readonly Server m_server = new Server();
-        readonly List<string> m_serverLog = new List<string>();
+        readonly WorldSession m_world = new WorldSession();
         Scene m_scene;
 
         public SceneWorldTests()
         {
-            EngineLoop.Reset();
-            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("world");
-            Stopwatch watch = Stopwatch.StartNew();
-            while (WorldState.activeScene == null && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
+            m_world.Login("world", () => WorldState.activeScene != null);
             m_scene = WorldState.activeScene;
-            Assert.NotNull(m_scene);
             EngineLoop.RunFrame();
         }
 
         public void Dispose()
         {
-            Networker.Instance.Close();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            m_server.Stop();
-            WorldState.activeScene = null;
-            EngineLoop.Reset();
+            m_world.Dispose();
         }
 
         /// <summary>
@@ -58,16 +38,10 @@ namespace Client.Tests
             LPersistentData.m_talentValue = null;
             foreach (BaseMessage msg in msgs)
             {
-                m_server.Push(msg);
+                m_world.server.Push(msg);
             }
-            m_server.Push(new GS2U_TalentInitAck());
-            Stopwatch watch = Stopwatch.StartNew();
-            while (LPersistentData.m_talentValue == null && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.NotNull(LPersistentData.m_talentValue);
+            m_world.server.Push(new GS2U_TalentInitAck());
+            WorldSession.PumpUntil(() => LPersistentData.m_talentValue != null);
         }
 
         static GS2U_BroadcastAppear Appear(ulong code, GS2U_BroadcastAppear.Kind kind)
@@ -158,10 +132,7 @@ namespace Client.Tests
             Assert.NotSame(m_scene, loaded);
             Assert.Equal(2, loaded.mapId);
             Assert.Equal(new Vector3(3, 0, 4), loaded.GetLocalPlayer().position);
-            lock (m_serverLog)
-            {
-                Assert.Contains(m_serverLog, (string line) => line.StartsWith("recv C2S_ChangeMap m_mapId=2"));
-            }
+            Assert.Contains(m_world.ServerLog, (string line) => line.StartsWith("recv C2S_ChangeMap m_mapId=2"));
         }
 
         [Fact]

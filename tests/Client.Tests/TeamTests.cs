@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Common;
-using GameServer;
-using Network;
 using Network.Messages;
 using PelnoTra;
 using UnityEngine;
@@ -15,8 +12,7 @@ namespace Client.Tests
     {
         const ulong Mate = 7001;
         const ulong Other = 7002;
-        Server m_server;
-        List<string> m_serverLog = new List<string>();
+        WorldSession m_world = new WorldSession();
         ulong m_self;
         List<ulong> m_changed = new List<ulong>();
 
@@ -26,14 +22,7 @@ namespace Client.Tests
         /// </summary>
         public TeamTests()
         {
-            EngineLoop.Reset();
-            m_server = new Server();
-            m_server.Log = (string line) => { lock (m_serverLog) { m_serverLog.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("team");
-            PumpUntil(() => WorldState.activeScene != null && WorldState.activeScene.GetLocalPlayer() != null);
+            m_world.Login("team", () => WorldState.activeScene != null && WorldState.activeScene.GetLocalPlayer() != null);
             m_self = LPersistentData.lpRoleId;
             Singleton<GameSettingData>.Instance.Initialize();
             TeamManager.Instance.Initialize();
@@ -44,49 +33,26 @@ namespace Client.Tests
         {
             Game.Sig.scene.emit_QuitToLogin();
             Singleton<GameSettingData>.Instance.Uninitialize();
-            Networker.Instance.Close();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            m_server.Stop();
-            WorldState.activeScene = null;
-            EngineLoop.Reset();
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         /// <summary>Pushes the message and runs the client until its handlers have had it.</summary>
         void Push(BaseMessage msg)
         {
-            m_server.Push(msg);
+            m_world.server.Push(msg);
             GS2U_LoadNearByFriendInfoList marker = new GS2U_LoadNearByFriendInfoList();
             bool seen = false;
             TeamManager.OnNearbyPlayerChanged old = TeamManager.Instance.m_onNearbyPlayerChanged;
             TeamManager.Instance.m_onNearbyPlayerChanged = (GS2U_LoadNearByFriendInfoList m) => seen = true;
-            m_server.Push(marker);
-            PumpUntil(() => seen);
+            m_world.server.Push(marker);
+            WorldSession.PumpUntil(() => seen);
             TeamManager.Instance.m_onNearbyPlayerChanged = old;
             EngineLoop.RunFrames(1);
         }
 
-        bool ServerGot(string line)
-        {
-            lock (m_serverLog)
-            {
-                return m_serverLog.Contains("recv " + line);
-            }
-        }
-
         void AssertServerGets(string line)
         {
-            PumpUntil(() => ServerGot(line));
+            m_world.WaitForServer("recv " + line);
         }
 
         static string Box()
@@ -359,8 +325,8 @@ namespace Client.Tests
         {
             GS2U_PlayerSettingData settings = new GS2U_PlayerSettingData();
             settings.m_settings.Add(new PlayerSetting { m_key = (ushort)GameSettingData.GameSettingType.PlayerBitVar_RejectTeamRequest, m_value = 1 });
-            m_server.Push(settings);
-            PumpUntil(() => !TeamManager.Instance.IsAllowedBeInvite());
+            m_world.server.Push(settings);
+            WorldSession.PumpUntil(() => !TeamManager.Instance.IsAllowedBeInvite());
 
             Push(Invite(11, "Ann"));
 
@@ -379,10 +345,7 @@ namespace Client.Tests
             TeamManager.Instance.Send_LeaveAwayTeam();
 
             AssertServerGets("U2GS_LeaveAwayTeam ");
-            lock (m_serverLog)
-            {
-                Assert.Equal(2, m_serverLog.FindAll(l => l == "recv U2GS_OperateTeam m_operateType=1 m_operatedID=" + Other).Count);
-            }
+            Assert.Equal(2, m_world.ServerLog.FindAll(l => l == "recv U2GS_OperateTeam m_operateType=1 m_operatedID=" + Other).Count);
         }
 
         [Fact]
@@ -393,7 +356,7 @@ namespace Client.Tests
             TeamManager.Instance.Send_LeaveAwayTeam();
 
             AssertServerGets("U2GS_LeaveAwayTeam ");
-            Assert.False(ServerGot("U2GS_GatherTeammate "));
+            Assert.False(m_world.ServerGot("recv U2GS_GatherTeammate "));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using Common;
 using GameServer;
 using Goods;
@@ -16,22 +15,15 @@ namespace Client.Tests
     // level 1), over the shipped tables (Koreangift: ids 1-4 at levels 1, 10, 20, 30).
     public class WelfareTests : IDisposable
     {
-        readonly Server m_server = new Server();
-        readonly List<string> m_log = new List<string>();
+        readonly WorldSession m_world = new WorldSession();
 
         public WelfareTests()
         {
-            EngineLoop.Reset();
-            m_server.Log = (string line) => { lock (m_log) { m_log.Add(line); } };
-            m_server.Start(0);
-            Singleton<LoginLogic>.Instance.Initialize();
             Singleton<GameSettingData>.Instance.Initialize();
             Singleton<BackpackInfoManager>.Instance.Initialize();
             Singleton<Shop.ShopManager>.Instance.Initialize();
             Singleton<Welfare.WelfareManager>.Instance.Initialize();
-            Assert.True(Networker.Instance.Connect("127.0.0.1", m_server.Port));
-            Singleton<LoginLogic>.Instance.Login("welfare");
-            PumpUntil(() => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
+            m_world.Login("welfare", () => Singleton<UIManager>.Instance.FindUISceneByType<MainPanel>() != null);
             EngineLoop.RunFrames(1);
         }
 
@@ -42,29 +34,12 @@ namespace Client.Tests
             Singleton<Shop.ShopManager>.Instance.Uninitialize();
             Singleton<BackpackInfoManager>.Instance.Uninitialize();
             Singleton<GameSettingData>.Instance.Uninitialize();
-            Singleton<LoginLogic>.Instance.Uninitialize();
-            Networker.Instance.Close();
-            m_server.Stop();
-            EngineLoop.Reset();
-        }
-
-        static void PumpUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-            {
-                Networker.Instance.Dispatch();
-                System.Threading.Thread.Sleep(5);
-            }
-            Assert.True(done());
+            m_world.Dispose();
         }
 
         bool Logged(string line)
         {
-            lock (m_log)
-            {
-                return m_log.Exists((string l) => l.StartsWith(line));
-            }
+            return m_world.ServerLog.Exists((string l) => l.StartsWith(line));
         }
 
         // The server pushes the message and the client handles it.
@@ -72,8 +47,8 @@ namespace Client.Tests
         {
             int got = 0;
             NetMessageReg reg = new NetMessageReg(NetMessageReg.Bind<T>((T msg) => got++));
-            m_server.Push(WireFormat.Build(typeof(T).Name, fields));
-            PumpUntil(() => got == 1);
+            m_world.server.Push(WireFormat.Build(typeof(T).Name, fields));
+            WorldSession.PumpUntil(() => got == 1);
             reg.Dispose();
         }
 
@@ -81,7 +56,7 @@ namespace Client.Tests
         void Sync()
         {
             Networker.Instance.SendMessage(new U2GS_ChangePlayerSetting());
-            PumpUntil(() => Logged("recv U2GS_ChangePlayerSetting"));
+            WorldSession.PumpUntil(() => Logged("recv U2GS_ChangePlayerSetting"));
         }
 
         static Transform Open(string tab)
@@ -122,7 +97,7 @@ namespace Client.Tests
             Assert.Equal(TextManager.GetText_S(TextDef.GrowGift_08), Text(list, "2/Button/Label"));
             Assert.False(list.Find("2/Button").GetComponent<BoxCollider>().enabled);
             Assert.Equal(new Vector3(-191f, 102f, 0f), list.Find("2").localPosition);
-            PumpUntil(() => Logged("recv U2GS_QueryMallData m_mainmenu=1"));
+            WorldSession.PumpUntil(() => Logged("recv U2GS_QueryMallData m_mainmenu=1"));
         }
 
         [Fact]
@@ -134,7 +109,7 @@ namespace Client.Tests
             Assert.Equal(string.Format(TextManager.GetText_S(TextDef.GrowGift_Good), 340), Text(page, "Left/Title/Label"));
 
             EngineLoop.Execute("click WelfarePanel/GrowGift/Right/BuyBtn");
-            PumpUntil(() => Logged("recv U2GS_ItemBuyRequest2 m_db_id=7 m_itemid=5001 m_itemnum=1 m_moneytype=1"));
+            WorldSession.PumpUntil(() => Logged("recv U2GS_ItemBuyRequest2 m_db_id=7 m_itemid=5001 m_itemnum=1 m_moneytype=1"));
         }
 
         [Fact]
@@ -179,7 +154,7 @@ namespace Client.Tests
             Send<GS2U_PlayerSettingData>("m_settings.m_key=30001", "m_settings.m_value=65536");
 
             EngineLoop.Execute("click WelfarePanel/GrowGift/Left/GiftShow/List/1/Button");
-            PumpUntil(() => Logged("recv U2GS_RechargeGettingEvent m_type=101 m_grade=1"));
+            WorldSession.PumpUntil(() => Logged("recv U2GS_RechargeGettingEvent m_type=101 m_grade=1"));
 
             Send<GS2U_PlayerSettingData>("m_settings.m_key=30001", "m_settings.m_value=65537");
             Assert.False(list.Find("1/Button").gameObject.activeSelf);
@@ -208,7 +183,7 @@ namespace Client.Tests
 
             Assert.Equal(string.Format(TextManager.GetText_S(TextDef.LanternLottery_ItemCount), "Lantern Ticket", 2), Text(page, "number"));
             EngineLoop.Execute("click WelfarePanel/Lottery/2");
-            PumpUntil(() => Logged("recv U2GS_HolidayLottery m_index=2"));
+            WorldSession.PumpUntil(() => Logged("recv U2GS_HolidayLottery m_index=2"));
         }
 
         [Fact]
@@ -236,7 +211,7 @@ namespace Client.Tests
             EngineLoop.Execute("click WelfarePanel/LeavedExp/Rewards/List/2/Button");
             Assert.Equal(string.Format(TextManager.GetText_S(TextDef.LeavedExp_DiamondConfirm), 20, 2000), Prompt());
             EngineLoop.Execute("click MessageBoxPanel/Button1");
-            PumpUntil(() => Logged("recv U2GS_GetLeavedExp m_getType=2"));
+            WorldSession.PumpUntil(() => Logged("recv U2GS_GetLeavedExp m_getType=2"));
         }
 
         [Fact]
