@@ -103,15 +103,17 @@ namespace GameServer
 
         void Session(TcpClient client)
         {
-            NetworkStream stream = client.GetStream();
-            lock (m_clients)
-            {
-                m_clients.Add(stream);
-            }
-            Log("client connected from " + client.Client.RemoteEndPoint);
-            BinaryReader reader = new BinaryReader(stream);
+            NetworkStream stream = null;
             try
             {
+                string remote = client.Client.RemoteEndPoint.ToString();
+                stream = client.GetStream();
+                lock (m_clients)
+                {
+                    m_clients.Add(stream);
+                }
+                Log("client connected from " + remote);
+                BinaryReader reader = new BinaryReader(stream);
                 while (true)
                 {
                     MessageType id;
@@ -130,7 +132,7 @@ namespace GameServer
                     }
                 }
             }
-            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is SocketException || e is InvalidOperationException)
             {
             }
             lock (m_clients)
