@@ -133,6 +133,11 @@ namespace Client.Tests
             Assert.Equal(2, loaded.mapId);
             Assert.Equal(new Vector3(3, 0, 4), loaded.GetLocalPlayer().position);
             Assert.Contains(m_world.ServerLog, (string line) => line.StartsWith("recv C2S_ChangeMap m_mapId=2"));
+
+            Push(new Any_ChangeMap { m_mapId = 5003, m_x = 0, m_y = 0 });
+            Assert.True(((PlayerController)WorldState.activeScene.GetLocalPlayerController()).blackboard.autoAttack);
+            Push(new Any_ChangeMap { m_mapId = 2, m_x = 0, m_y = 0 });
+            Assert.False(((PlayerController)WorldState.activeScene.GetLocalPlayerController()).blackboard.autoAttack);
         }
 
         [Fact]
