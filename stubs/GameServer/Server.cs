@@ -99,6 +99,9 @@ namespace GameServer
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         void Session(TcpClient client)
@@ -134,6 +137,10 @@ namespace GameServer
             }
             catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is SocketException || e is InvalidOperationException)
             {
+            }
+            catch (Exception e)
+            {
+                Log("recv undecodable frame: " + e.Message);
             }
             lock (m_clients)
             {

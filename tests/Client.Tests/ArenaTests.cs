@@ -15,7 +15,7 @@ namespace Client.Tests
     /// </summary>
     public abstract class ArenaWorld : IDisposable
     {
-        WorldSession m_world = new WorldSession();
+        protected WorldSession m_world = new WorldSession();
         protected ulong m_self;
 
         protected ArenaWorld(uint map)

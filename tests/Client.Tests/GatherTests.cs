@@ -85,10 +85,10 @@ namespace Client.Tests
             Assert.True(box.selected);
             Assert.True(HasEffect(box, "eternal/ef_select"));
             Assert.Equal(5002UL, WorldState.activeScene.GetLocalPlayer().skills.target);
-            Assert.False(ServerGot("U2GS_CollectObject"));
 
             Click(box);
             AssertServerGets("U2GS_CollectObject");
+            Assert.Single(m_world.ServerLog, (string l) => l.StartsWith("recv U2GS_CollectObject"));
         }
 
         [Fact]

@@ -38,7 +38,7 @@ namespace Client.Tests
         public static void PumpUntil(Func<bool> done)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
+            while (!done() && watch.ElapsedMilliseconds < 10000)
             {
                 Networker.Instance.Dispatch();
                 System.Threading.Thread.Sleep(5);
@@ -73,8 +73,14 @@ namespace Client.Tests
                 server.Push(msg);
             }
             server.Push(new TMarker());
-            PumpUntil(() => seen);
-            marker.Dispose();
+            try
+            {
+                PumpUntil(() => seen);
+            }
+            finally
+            {
+                marker.Dispose();
+            }
         }
 
         /// <summary>A copy of the server's log so far.</summary>

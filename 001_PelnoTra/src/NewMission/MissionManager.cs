@@ -8,7 +8,6 @@ namespace NewMission
     /// </summary>
     public class Mission
     {
-        public int m_id;
         public int m_targetType;
         public int m_targetId;
     }

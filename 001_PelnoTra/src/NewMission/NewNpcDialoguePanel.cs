@@ -9,6 +9,7 @@ namespace NewMission
     {
         public void OnClosePanel(GameObject go)
         {
+            Singleton<Common.UIManager>.Instance.CloseScene(this, true);
         }
     }
 }

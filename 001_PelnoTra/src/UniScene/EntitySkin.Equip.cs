@@ -76,7 +76,7 @@ namespace UniScene
 
         /// <summary>
         /// Puts data into the slot and swaps the model for the one the owner names for it (when it
-        /// names one); false when the slot already held data.
+        /// names one); false when the slot already held the same data.
         /// </summary>
         public bool SetEquipData(int slot, int data)
         {

@@ -42,11 +42,6 @@ namespace PelnoTra.PlayerBT
             get { return m_waitTimeHangOver; }
         }
 
-        public bool moveToBreak
-        {
-            get { return m_moveToBreak; }
-        }
-
         /// <summary>
         /// The number of held inputs of the type.
         /// </summary>
