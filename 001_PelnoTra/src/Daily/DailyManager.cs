@@ -31,8 +31,7 @@ namespace Daily
         private Dictionary<DailyType, bool> m_valid = new Dictionary<DailyType, bool>();
 
         /// <summary>
-        /// Works out again whether the daily is open to the local player; CheckValid answers from
-        /// this until the next call.
+        /// Works out again whether the daily is open to the local player (its level now).
         /// </summary>
         public void ChangeDailyInfo(DailyType type)
         {
@@ -47,10 +46,7 @@ namespace Daily
 
         public bool CheckValid(DailyType type)
         {
-            if (!m_valid.ContainsKey(type))
-            {
-                ChangeDailyInfo(type);
-            }
+            ChangeDailyInfo(type);
             return m_valid[type];
         }
 
