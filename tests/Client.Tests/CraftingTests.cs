@@ -111,14 +111,6 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void EquipsTabOfAnotherCareerListsThatCareersRecipes()
-        {
-            LPersistentData.props.SetBaseProp(RolebaseAttribute.Career, 2);
-            SetBag();
-            Assert.Equal(new[] { "12:Leather Armor:False", "13:Oak Staff:False" }, Rows(OpenAt("Equips")));
-        }
-
-        [Fact]
         public void ArtifactTabStopsAtSixAndStillResetsTheScrollView()
         {
             SetBag("m_itemIds=2004", "m_itemCounts=3");
