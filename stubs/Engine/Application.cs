@@ -6,15 +6,6 @@ using System.IO;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform
-    {
-        WindowsPlayer = 2,
-        OSXPlayer = 1,
-        LinuxPlayer = 13,
-        Android = 11,
-        IPhonePlayer = 8,
-    }
-
     public static partial class Application
     {
         public static string persistentDataPath
@@ -25,29 +16,6 @@ namespace UnityEngine
         public static string streamingAssetsPath
         {
             get { return Folder("CLIENT_STREAMING_DIR", "StreamingAssets"); }
-        }
-
-        // The folder the program runs from (the engine's data folder of a built player).
-        public static string dataPath
-        {
-            get { return AppContext.BaseDirectory.TrimEnd('/', '\\'); }
-        }
-
-        public static bool isEditor
-        {
-            get { return false; }
-        }
-
-        public static RuntimePlatform platform
-        {
-            get
-            {
-                if (OperatingSystem.IsWindows())
-                {
-                    return RuntimePlatform.WindowsPlayer;
-                }
-                return OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
-            }
         }
 
         private static string Folder(string variable, string defaultName)

@@ -133,11 +133,6 @@ namespace UnityEngine
             s_quit = true;
         }
 
-        public static bool quitRequested
-        {
-            get { return s_quit; }
-        }
-
         // Runs frames at about 30 a second until `quit` or the end of the commands, which a background
         // thread reads, one a line; each is carried out on this thread between two frames.
         public static void Run(TextReader commands)

@@ -197,27 +197,6 @@ namespace UnityEngine
             return c;
         }
 
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine == null)
-            {
-                return;
-            }
-            routine.m_done = true;
-            m_coroutines.Remove(routine);
-        }
-
-        public void StopCoroutine(IEnumerator routine)
-        {
-            foreach (Coroutine c in m_coroutines.ToArray())
-            {
-                if (ReferenceEquals(c.m_routine, routine))
-                {
-                    StopCoroutine(c);
-                }
-            }
-        }
-
         public void StopAllCoroutines()
         {
             foreach (Coroutine c in m_coroutines)

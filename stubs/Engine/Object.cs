@@ -75,15 +75,6 @@ namespace UnityEngine
             EngineLoop.QueueDestroy(obj, Time.time + t);
         }
 
-        public static void DestroyImmediate(Object obj)
-        {
-            if (IsNull(obj))
-            {
-                return;
-            }
-            obj.DestroyNow();
-        }
-
         public static void DontDestroyOnLoad(Object target)
         {
             if (IsNull(target))

@@ -75,12 +75,5 @@ namespace UnityEngine
             }
         }
 
-        public static string LayerToName(int layer)
-        {
-            lock (s_names)
-            {
-                return layer >= 0 && layer < s_names.Count ? s_names[layer] ?? string.Empty : string.Empty;
-            }
-        }
     }
 }

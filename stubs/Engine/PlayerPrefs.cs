@@ -108,30 +108,6 @@ namespace UnityEngine
             }
         }
 
-        public static void SetString(string key, string value)
-        {
-            lock (s_lock)
-            {
-                Values[key] = value ?? string.Empty;
-            }
-        }
-
-        public static bool HasKey(string key)
-        {
-            lock (s_lock)
-            {
-                return Values.ContainsKey(key);
-            }
-        }
-
-        public static void DeleteKey(string key)
-        {
-            lock (s_lock)
-            {
-                Values.Remove(key);
-            }
-        }
-
         public static void Save()
         {
             lock (s_lock)
