@@ -28,13 +28,11 @@ namespace UnityEngine
 
     public partial class BoxCollider : Collider
     {
-        public Vector3 center = Vector3.zero;
         public Vector3 size = Vector3.one;
     }
 
     public partial class SphereCollider : Collider
     {
-        public Vector3 center = Vector3.zero;
         public float radius = 0.5f;
     }
 }

@@ -50,26 +50,9 @@ public partial class UIEventListener : MonoBehaviour
     }
 }
 
-// A button: switching it off switches off its collider, so touches no longer reach the object.
+// A button; nothing is drawn.
 public partial class UIButton : MonoBehaviour
 {
-    public bool isEnabled
-    {
-        get
-        {
-            Collider c = GetComponent<Collider>();
-            return enabled && (c == null || c.enabled);
-        }
-        set
-        {
-            Collider c = GetComponent<Collider>();
-            if (c != null)
-            {
-                c.enabled = value;
-            }
-            enabled = value;
-        }
-    }
 }
 
 // Scales its target on press; nothing is drawn, so it only keeps the setting (a disabled one means the

@@ -129,15 +129,6 @@ namespace Network.Messages
             return result;
         }
 
-        public static void WriteList<T>(BinaryWriter w, List<T> list) where T : SerializeAble
-        {
-            w.Write((ushort)list.Count);
-            foreach (T item in list)
-            {
-                item.Serialize(w);
-            }
-        }
-
         // ExMessage.cs
         public static List<AttachBattle> ReadList_AttachBattle(BinaryReader s) { return ReadList<AttachBattle>(s); }
         public static List<InterLine> ReadList_InterLine(BinaryReader s) { return ReadList<InterLine>(s); }
