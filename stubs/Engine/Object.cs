@@ -11,7 +11,6 @@ namespace UnityEngine
     {
         private string m_name = string.Empty;
         internal bool m_destroyed;
-        internal bool m_dontDestroyOnLoad;
 
         public virtual string name
         {
@@ -75,13 +74,9 @@ namespace UnityEngine
             EngineLoop.QueueDestroy(obj, Time.time + t);
         }
 
+        // No scene load unloads objects here, so there is nothing to keep.
         public static void DontDestroyOnLoad(Object target)
         {
-            if (IsNull(target))
-            {
-                return;
-            }
-            target.m_dontDestroyOnLoad = true;
         }
 
         // Plain objects (textures, fonts...) only get marked; GameObject and Component tear down their parts.
@@ -123,7 +118,6 @@ namespace UnityEngine
         {
             Object copy = (Object)MemberwiseClone();
             copy.m_name = m_name + "(Clone)";
-            copy.m_dontDestroyOnLoad = false;
             return copy;
         }
     }
