@@ -250,14 +250,13 @@ namespace Client.Tests
         [Fact]
         public void DanceTurnsTheDancerNpcsAndIsRequested()
         {
-            GameObject go = new GameObject("Dancer");
-            Npc npc = go.AddComponent<Npc>();
-            npc.id = 30001;
-            npc.code = 9001;
-            WorldState.activeScene.AddEntity(npc);
+            Receive(new GS2U_BroadcastAppear { m_code = 701, m_type = GS2U_BroadcastAppear.Kind.Npc, m_id = 30001 });
+            Receive(new GS2U_BroadcastAppear { m_code = 702, m_type = GS2U_BroadcastAppear.Kind.Npc, m_id = 30002 });
+            Npc npc = GameObject.Find("Scene/Npc_701").GetComponent<Npc>();
 
             Receive(new GS2U_MarriageDance_Ack { m_flag = true });
             Assert.Equal(UniScene.EntityState.Dance, npc.fsm.state);
+            Assert.Equal(UniScene.EntityState._Begin, WorldState.activeScene.Find<Npc>(702).fsm.state);
             Receive(new GS2U_MarriageDance_Ack { m_flag = false });
             Assert.Equal(UniScene.EntityState._Begin, npc.fsm.state);
 

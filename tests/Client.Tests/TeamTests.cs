@@ -82,14 +82,12 @@ namespace Client.Tests
             TeamManager.Instance.OnRecv_TeamMemberInfo(msg);
         }
 
-        /// <summary>A stranger (role Other, in no team) selected as the HUD's target.</summary>
-        static Player Target()
+        /// <summary>A stranger (role Other, in no team) entering the scene and touched: the HUD's target.</summary>
+        Player Target()
         {
-            Player target = new GameObject("Target").AddComponent<Player>();
-            target.props = new RolePropertyComponent();
-            target.props.SetBaseProp(RolebaseAttribute.RoleID, Other);
-            MainPanel.SetTargetHead(target);
-            return target;
+            m_world.Push<GS2U_GuildList>(new GS2U_BroadcastAppear { m_code = 502, m_type = GS2U_BroadcastAppear.Kind.Player, m_id = (uint)Other });
+            EngineLoop.Execute("click Scene/Player_502");
+            return WorldState.activeScene.Find<Player>(502);
         }
 
         static GS2U_BeenInviteTeam Invite(ulong from, string name)
@@ -332,6 +330,21 @@ namespace Client.Tests
 
             AssertServerGets("U2GS_AckInviteTeam m_isAgree=0 m_inviteType=1 m_inviterPlayerID=11");
             Assert.Null(Box());
+        }
+
+        [Fact]
+        public void TouchedPlayerShowsItsHeadUntilTheTouchMovesOrItLeaves()
+        {
+            Target();
+            Assert.Equal("Player_502", GameObject.Find("MainPanel/TopLeft/OtherHeadOffset/Name").GetComponent<UILabel>().text);
+            m_world.Push<GS2U_GuildList>(new GS2U_BroadcastAppear { m_code = 503, m_type = GS2U_BroadcastAppear.Kind.Collection, m_id = 1001 });
+            EngineLoop.Execute("click Scene/Collection_503");
+            Assert.Null(GameObject.Find("MainPanel/TopLeft/OtherHeadOffset"));
+
+            Target();
+            m_world.Push<GS2U_GuildList>(new GS2U_BroadcastDisapear { m_code = new List<ulong> { 502 } });
+            EngineLoop.RunFrames(2);
+            Assert.Null(GameObject.Find("MainPanel/TopLeft/OtherHeadOffset"));
         }
 
         [Fact]

@@ -7,8 +7,8 @@ namespace PelnoTra
 {
     /// <summary>
     /// The scene's mission objects: their making and models, and the touches on its objects: a
-    /// touch selects an object (one at a time, the local player's target); a touch on the selected
-    /// mission object gathers it when the gather rules allow.
+    /// touch selects an object (one at a time, the local player's target, a character's head shown
+    /// in the HUD); a touch on the selected mission object gathers it when the gather rules allow.
     /// </summary>
     public partial class Scene
     {
@@ -86,6 +86,7 @@ namespace PelnoTra
             }
             m_selectedObject = obj;
             obj.Select();
+            MainPanel.SetTargetHead(obj as Character);
             LocalPlayer player = GetLocalPlayer();
             if (player != null && player.skills != null)
             {

@@ -5,7 +5,8 @@ namespace Network.Messages
     /// <summary>
     /// A character other than the local player entering the scene: its code, what it is and where it
     /// stands (the pair to GS2U_BroadcastDisapear); for a mission object (kind: its target type,
-    /// Collection or UseableObject) also its Database.Object id.
+    /// Collection or UseableObject) also its Database.Object id, for an NPC its NPC id, for a player
+    /// its role id.
     /// </summary>
     public class GS2U_BroadcastAppear : BaseMessage
     {
@@ -21,6 +22,7 @@ namespace Network.Messages
             Player = 1,
             Pet = 2,
             Monster = 3,
+            Npc = 4,
             Collection = 13,
             UseableObject = 15,
         }
