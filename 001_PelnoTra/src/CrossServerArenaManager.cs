@@ -378,16 +378,7 @@ public class CrossServerArenaManager : Singleton<CrossServerArenaManager>
 
     void OnNetMessage(GS2U_OpenInterAc msg)
     {
-        // Sends the follow-up request with flag 0 after a delay of 30. The prompt below formats
-        // the same 30, so change both values together.
-        Common.Root.PostCall(() => {
-            U2GS_InterIsEnter interAc = new U2GS_InterIsEnter();
-            interAc.m_flag = 0;
-            Networker.Instance.SendMessage(interAc);
-        }, 30);
-
-        SinglePanelMgr msgPanel = SinglePanelMgr.Instance;
-        msgPanel.MessagePanel(MsgType.SystemPrompt, string.Format(TextManager.GetText_S(TextDef.CrosArena_CaptureMsg), 30), null, null, 0, MsgPriority.Low, true);
+        CrossSerCapture.EnterCrossSerCaptureTip.Open();
     }
 
     public void ClearData()

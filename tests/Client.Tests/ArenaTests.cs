@@ -234,7 +234,8 @@ namespace Client.Tests
         [Fact]
         public void DailyTemplateJoinButtonSendsJoinUntilJoined()
         {
-            GameObject entry = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/Panel/Daily/CrossSerTemplate"));
+            EngineLoop.Execute("click MainPanel/TopRight/ActivityOffset/MenuOne/DailyBtn");
+            GameObject entry = GameObject.Find("UIRoot/ChallengePanel/CrossSer");
             Assert.True(entry.transform.Find("Button").GetComponent<BoxCollider>().enabled);
 
             UIEventListener.Get(entry.transform.Find("Button").gameObject).onClick(null);

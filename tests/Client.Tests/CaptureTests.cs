@@ -31,7 +31,7 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void IncomeOpensInfoPanelWithCountersAndHidesMainPanelParts()
+        public void IncomeOpensInfoPanelWithCountersAndHidesMainPanelPartsUntilTheMapIsLeft()
         {
             Income();
 
@@ -41,8 +41,9 @@ namespace Client.Tests
             Assert.False(Shown("UIRoot/MainPanel/Left"));
             Assert.NotNull(CrossServerArenaManager.Instance.CaptureBattleData);
 
-            CrossSerCapInfoPanel.Close();
+            Push(new Any_ChangeMap { m_mapId = 1 });
             EngineLoop.RunFrames(1);
+            Assert.Null(Panel<CrossSerCapInfoPanel>());
             Assert.True(Shown("UIRoot/MainPanel/Left"));
             Assert.Null(CrossServerArenaManager.Instance.CaptureBattleData);
         }
@@ -113,7 +114,8 @@ namespace Client.Tests
         [Fact]
         public void OuterRankingRequestsAndMarksMedalsAndOwnRank()
         {
-            GameObject rank = (GameObject)Object.Instantiate(Resources.Load("UI/Panel/CrossSerCapture/CrossSerCapOutRank"));
+            EngineLoop.Execute("click MainPanel/TopRight/ActivityOffset/MenuOne/DailyBtn");
+            GameObject rank = GameObject.Find("UIRoot/ChallengePanel/OutRank");
             AssertServerGets("U2GS_RequestCrosInterRanks");
 
             GS2U_CrosInterRanks msg = new GS2U_CrosInterRanks();
@@ -128,30 +130,20 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void EntryTipCancelsOrConfirmsByItselfAfter30Seconds()
+        public void OpenInterAcTipCancelsOrConfirmsByItselfAfter30SecondsOnce()
         {
-            EnterCrossSerCaptureTip.Open();
+            Push(new GS2U_OpenInterAc());
             Click("UIRoot/EnterCrossSerCaptureTip/Anchor/Offset/ButtonCancel");
             AssertServerGets("U2GS_InterIsEnter m_flag=1");
 
-            EnterCrossSerCaptureTip.Open();
+            Push(new GS2U_OpenInterAc());
             EngineLoop.RunFrames(29 * 30);
             Assert.False(ServerGot("U2GS_InterIsEnter m_flag=0"));
             EngineLoop.RunFrames(2 * 30);
             AssertServerGets("U2GS_InterIsEnter m_flag=0");
             Assert.Null(Panel<EnterCrossSerCaptureTip>());
-        }
-
-        [Fact]
-        public void OpenInterAcPromptsAndAnswersAfter30Seconds()
-        {
-            Push(new GS2U_OpenInterAc());
-            Assert.Equal(string.Format(TextManager.GetText_S(TextDef.CrosArena_CaptureMsg), 30), Text("UIRoot/MessageBoxPanel/Content"));
-
-            EngineLoop.RunFrames(29 * 30);
-            Assert.False(ServerGot("U2GS_InterIsEnter"));
-            EngineLoop.RunFrames(2 * 30);
-            AssertServerGets("U2GS_InterIsEnter m_flag=0");
+            EngineLoop.RunFrames(30);
+            Assert.Single(m_world.ServerLog.FindAll(l => l.StartsWith("recv U2GS_InterIsEnter m_flag=0")));
         }
     }
 

@@ -20,30 +20,5 @@ namespace Common
                 root = go.transform;
             }
         }
-
-        /// <summary>
-        /// Calls action once, delay seconds from now, on the main thread (from the root node's frame
-        /// loop).
-        /// </summary>
-        public static void PostCall(System.Action action, float delay)
-        {
-            Initialize();
-            PostCaller caller = root.GetComponent<PostCaller>();
-            if (caller == null)
-            {
-                caller = root.gameObject.AddComponent<PostCaller>();
-            }
-            caller.StartCoroutine(PostCaller.Call(action, delay));
-        }
-
-        /// <summary>The root node's part that runs PostCall's delayed calls.</summary>
-        public class PostCaller : MonoBehaviour
-        {
-            public static System.Collections.IEnumerator Call(System.Action action, float delay)
-            {
-                yield return new WaitForSeconds(delay);
-                action();
-            }
-        }
     }
 }

@@ -77,8 +77,16 @@ namespace Daily
             }
         }
 
+        /// <summary>
+        /// Closes the panel bound to a map when the player leaves it: the capture battlefield's info
+        /// panel on a change from a capture map to another kind of map.
+        /// </summary>
         public void OpenOrCloseTemporaryPanel(Database.Mapsetting preMap, Database.Mapsetting curMap)
         {
+            if (MapUtil.MapIsCrossSerCapture(preMap) && !MapUtil.MapIsCrossSerCapture(curMap))
+            {
+                CrossSerCapture.CrossSerCapInfoPanel.Close();
+            }
         }
 
         private static bool IsRunning(DailyActivity row)

@@ -27,7 +27,6 @@ namespace Locale
         CSSerArena_CantOpenbox = 1009,
         GuildInvasion_Box = 1010,
         Copy_ResetMapTips = 1011,
-        CrosArena_CaptureMsg = 1012,
         CrosArena_RankDesc = 1013,
         CrossArena_ClosePanel = 1014,
         CrossArena_MainBtn = 1015,
