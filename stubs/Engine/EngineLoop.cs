@@ -1,6 +1,7 @@
 // Stand-in for the game engine's player loop: runs the frames (Start, Update, invokes, coroutines,
-// LateUpdate, end-of-frame coroutines, then the objects destroyed this frame), at about 30 a second
-// in Run, and takes the console commands (ConsoleCommands.cs) between frames.
+// LateUpdate, end-of-frame coroutines, then the objects destroyed this frame and the scene that
+// Application.LoadLevel asked for), at about 30 a second in Run, and takes the console commands
+// (ConsoleCommands.cs) between frames.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -19,6 +20,10 @@ namespace UnityEngine
         private static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
         private static readonly List<KeyValuePair<Object, float>> s_destroyQueue = new List<KeyValuePair<Object, float>>();
         private static bool s_quit;
+        internal static int s_levelToLoad = -1;
+
+        // The scenes of the build, by index: each makes its scene's objects (the player sets them).
+        public static Action[] levels;
 
         // Where the console's answers go (dump, errors); standard output unless set.
         public static TextWriter Output = Console.Out;
@@ -77,6 +82,29 @@ namespace UnityEngine
             Send("LateUpdate");
             RunCoroutines(true);
             FlushDestroyed();
+            if (s_levelToLoad >= 0)
+            {
+                LoadLevel();
+            }
+        }
+
+        private static void LoadLevel()
+        {
+            int index = s_levelToLoad;
+            s_levelToLoad = -1;
+            foreach (GameObject go in GameObject.s_all.ToArray())
+            {
+                if (go && ReferenceEquals(go.transform.parent, null) && !go.m_dontDestroyOnLoad)
+                {
+                    go.DestroyNow();
+                }
+            }
+            // What the destroyed objects destroy goes with them.
+            while (s_destroyQueue.Exists(p => p.Value <= Time.time))
+            {
+                FlushDestroyed();
+            }
+            levels[index]();
         }
 
         public static void RunFrames(int n)
@@ -231,6 +259,7 @@ namespace UnityEngine
             s_behaviours.Clear();
             s_coroutines.Clear();
             s_quit = false;
+            s_levelToLoad = -1;
             Time.Reset();
             PlayerPrefs.Forget();
             Resources.Forget();

@@ -11,6 +11,7 @@ namespace UnityEngine
     {
         private string m_name = string.Empty;
         internal bool m_destroyed;
+        internal bool m_dontDestroyOnLoad;
 
         public virtual string name
         {
@@ -74,9 +75,10 @@ namespace UnityEngine
             EngineLoop.QueueDestroy(obj, Time.time + t);
         }
 
-        // No scene load unloads objects here, so there is nothing to keep.
+        // The root object stays when Application.LoadLevel loads a scene.
         public static void DontDestroyOnLoad(Object target)
         {
+            target.m_dontDestroyOnLoad = true;
         }
 
         // Plain objects (textures, fonts...) only get marked; GameObject and Component tear down their parts.
