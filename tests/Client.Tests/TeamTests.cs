@@ -337,8 +337,7 @@ namespace Client.Tests
         {
             Target();
             Assert.Equal("Player_502", GameObject.Find("MainPanel/TopLeft/OtherHeadOffset/Name").GetComponent<UILabel>().text);
-            m_world.Push<GS2U_GuildList>(new GS2U_BroadcastAppear { m_code = 503, m_type = GS2U_BroadcastAppear.Kind.Collection, m_id = 1001 });
-            EngineLoop.Execute("click Scene/Collection_503");
+            WorldState.activeScene.OnTouchObject(new GameObject("Stone").AddComponent<UniScene.Object>());
             Assert.Null(GameObject.Find("MainPanel/TopLeft/OtherHeadOffset"));
 
             Target();
