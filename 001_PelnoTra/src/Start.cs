@@ -277,7 +277,7 @@ public class Start : MonoBehaviour
             const string resolution_1024x768  = "1024x768";
             const string resolution_1136x640  = "1136x640";
             const string resolution_1920x1080 = "1920x1080";
-            const string resolution_1134x750 = "1134x750";
+            const string resolution_1334x750 = "1334x750";
 
             const string contentSize_1200x720 = "1200x720";
             const string contentSize_1024x720 = "1024x720";
@@ -295,7 +295,7 @@ public class Start : MonoBehaviour
                     contentSize = contentSize_960x690;
                     break;
                 case resolution_1920x1080:
-                case resolution_1134x750:
+                case resolution_1334x750:
                     contentSize = contentSize_960x680;
                     break;
                 default:

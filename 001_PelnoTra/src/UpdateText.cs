@@ -2051,7 +2051,7 @@ public static class UpdateText
                     }
                 case LanguageType.KOREA:
                     {
-                        strContent = "WiFi 환경에서 다운로드 하는 것을 권장합니다.";
+                        strContent = "게임을 수동으로 종료해 주세요.";
                         break;
                     }
                 case LanguageType.ENGLISH:

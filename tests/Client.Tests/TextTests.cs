@@ -53,6 +53,8 @@ namespace Client.Tests
                 Assert.Equal("OK ", UpdateText.TEXT_OK);
                 Localize.SetLanguage(LanguageType.CHINA);
                 Assert.Equal("确定", UpdateText.TEXT_OK);
+                Localize.SetLanguage(LanguageType.KOREA);
+                Assert.Equal("게임을 수동으로 종료해 주세요.", UpdateText.login_handQuitGame);
             }
             finally
             {

@@ -709,9 +709,9 @@ namespace PelnoTra
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
-                
+                Debug.LogException(e);
             }
         }
 
@@ -999,13 +999,13 @@ namespace PelnoTra
 
             if (player != null && player.props != null)
             {
-                // The JSON is built by concatenation without escaping. A quote in a role or server
-                // name would break the string. RoleSex is always 0.
+                // The JSON is built by concatenation, with the role and server names escaped.
+                // RoleSex is always 0.
                 StringBuilder LoginStringBuilder = new StringBuilder();
                 LoginStringBuilder.Append("{\"RoleId\":\"" + player.GetProp_RoleID() + "\",");
-                LoginStringBuilder.Append("\"RoleName\":\"" + player.GetProp_Name() + "\",");
+                LoginStringBuilder.Append("\"RoleName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(player.GetProp_Name()) + "\",");
                 LoginStringBuilder.Append("\"ServerId\":\"" + Singleton<LoginLogic>.Instance.loginInfo.selectedLSInfo.serverid + "\",");
-                LoginStringBuilder.Append("\"ServerName\":\"" + Singleton<LoginLogic>.Instance.loginInfo.selectedLSInfo.name + "\",");
+                LoginStringBuilder.Append("\"ServerName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(Singleton<LoginLogic>.Instance.loginInfo.selectedLSInfo.name) + "\",");
                 LoginStringBuilder.Append("\"RoleSex\":" + 0 + ",");
                 LoginStringBuilder.Append("\"RoleJob\":\"" + player.GetProp_Career().ToString() + "\",");
                 LoginStringBuilder.Append("\"VipLevel\":" + player.props.GetBaseProp<int>(RolebaseAttribute.Vip) + ",");
