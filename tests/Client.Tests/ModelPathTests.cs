@@ -145,6 +145,25 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void UndefinedCareerHasNoDefaultModel()
+        {
+            Assert.Equal(string.Empty, ModelPathMan.GetPlayerDefaultModelName(Career.Undefine));
+            Assert.Equal(string.Empty, ModelPathMan.GetPlayerDefaultModelPath(Career.Undefine));
+            Assert.Equal(string.Empty, ModelPathMan.GetPlayerDefaultBodyModelName(Career.Undefine));
+        }
+
+        [Fact]
+        public void LoadedAgainAfterDestroyPoolsGetGroupSettings()
+        {
+            ModelPathMan.Destroy();
+            ModelPathMan.EnsureLoaded();
+
+            PrefabPool prefabPool = PrefabPoolOf(GameAssetsLoader.LoadModelFromFileAsync("Prefab/role/monster/m_17", null, AssetLoadOption.InstantiatePrefab));
+            Assert.Equal(1, prefabPool.cullAbove);
+            Assert.True(prefabPool.cullDespawned);
+        }
+
+        [Fact]
         public void ResetCullSettingsKeepsEffectsOfSkillsBeingCast()
         {
             PrefabPool casting = PrefabPoolOf(GameAssetsLoader.LoadModelFromFileAsync("VFX/skill/skill_102", null, AssetLoadOption.InstantiatePrefab), PoolName.VFX);

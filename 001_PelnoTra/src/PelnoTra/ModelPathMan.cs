@@ -103,6 +103,12 @@ namespace PelnoTra
         static Dictionary<string, PrefabPool.Settings>   s_prefabPoolSettings
             = new Dictionary<string, PrefabPool.Settings>();
 
+        /// <summary>
+        /// The pool defaults as the static constructor built them; Create puts them back after
+        /// Destroy has emptied s_prefabPoolSettings.
+        /// </summary>
+        static Dictionary<string, PrefabPool.Settings>   s_builtPrefabPoolSettings;
+
         static UniScene.ModelLODLevel  s_curModelLOD = UniScene.ModelLODLevel.Default;
 
         static UniScene.ModelLODLevel  s_curEffectLOD = UniScene.ModelLODLevel.Default;
@@ -218,10 +224,14 @@ namespace PelnoTra
             s_prefabPoolSettings.Add("Scene-w_left_2", sceneSettings);
             s_prefabPoolSettings.Add("Scene-w_left_3", sceneSettings);
             s_prefabPoolSettings.Add("Scene-w_left_4", sceneSettings);
+            s_prefabPoolSettings.Add("Scene-w_left_5", sceneSettings);
+            s_prefabPoolSettings.Add("Scene-w_left_6", sceneSettings);
             s_prefabPoolSettings.Add("Scene-w_right_1", sceneSettings);
             s_prefabPoolSettings.Add("Scene-w_right_2", sceneSettings);
             s_prefabPoolSettings.Add("Scene-w_right_3", sceneSettings);
             s_prefabPoolSettings.Add("Scene-w_right_4", sceneSettings);
+            s_prefabPoolSettings.Add("Scene-w_right_5", sceneSettings);
+            s_prefabPoolSettings.Add("Scene-w_right_6", sceneSettings);
             _HackCullAbove(ref sceneSettings, 1);
             s_prefabPoolSettings.Add("Scene-mount", sceneSettings);
             s_prefabPoolSettings.Add("Scene-monster", sceneSettings);
@@ -229,6 +239,8 @@ namespace PelnoTra
             s_prefabPoolSettings.Add("Scene-npc", sceneSettings);
             _HackCullAbove(ref sceneSettings, 0);
             s_prefabPoolSettings.Add("Scene-object", sceneSettings);
+
+            s_builtPrefabPoolSettings = new Dictionary<string, PrefabPool.Settings>(s_prefabPoolSettings);
         }
 
         /// <summary>
@@ -300,6 +312,11 @@ namespace PelnoTra
 
             // 设定回退到占位符号的钩子
             UniScene.AssetsLoader.GetFallbackResourcePath = GetFallbackResourcePath;
+
+            if( s_prefabPoolSettings.Count == 0 )
+            {
+                s_prefabPoolSettings = new Dictionary<string, PrefabPool.Settings>(s_builtPrefabPoolSettings);
+            }
         }
 
         /// <summary>
@@ -308,15 +325,15 @@ namespace PelnoTra
         public static void Destroy()
         {
             // After this, the path lookups need EnsureLoaded or Reset before use, and the pool
-            // defaults stay empty until the static constructor data is added again.
+            // defaults stay empty until Create puts the static constructor's table back.
             s_playerModelPathGroup = null;
             s_prefabPoolSettings.Clear();
             s_loadedHistoryRecord.Clear();
         }
 
         /// <summary>
-        /// Create runs on every call and only resets the two loader hooks. The path table is built
-        /// only while it is null.
+        /// Create runs on every call; it resets the two loader hooks and puts back the pool defaults
+        /// that Destroy emptied. The path table is built only while it is null.
         /// </summary>
         public static void EnsureLoaded()
         {
@@ -392,15 +409,15 @@ namespace PelnoTra
         public static string GetPlayerDefaultModelName(Career career)
         {
             int value = (int)career;
-            // Only the upper bound is checked. Slots left null by Reset are still dereferenced.
-            if(value >= s_playerModelPathGroup.Length) return string.Empty;
+            // Slot 0 and slots left null by Reset give empty too.
+            if(value >= s_playerModelPathGroup.Length || s_playerModelPathGroup[value] == null) return string.Empty;
             return s_playerModelPathGroup[(int)career].baseBodyModelName;
         }
 
         public static string GetPlayerDefaultModelPath( Career career )
         {
             int value = (int)career;
-            if( value >= s_playerModelPathGroup.Length ) return string.Empty;
+            if( value >= s_playerModelPathGroup.Length || s_playerModelPathGroup[value] == null ) return string.Empty;
             return s_playerModelPathGroup[(int)career].baseBodyPath;
         }
 
@@ -446,23 +463,24 @@ namespace PelnoTra
         public static string GetPlayerDefaultBodyModelName( Career career )
         {
             int value = (int)career;
-            if( value >= s_playerModelPathGroup.Length ) return string.Empty;
+            if( value >= s_playerModelPathGroup.Length || s_playerModelPathGroup[value] == null ) return string.Empty;
             return s_playerModelPathGroup[(int)career].baseBodyModelName;
         }
 
 
         /// <summary>
-        /// This creates and stores the group on first use. poolName is kept from that first call
-        /// only.
+        /// This creates and stores the group on first use, keyed by pool and group, so the Scene and
+        /// VFX "default" groups are kept apart.
         /// </summary>
         static RecordGroup GetGroup( string groupName, string poolName = null )
         {
             RecordGroup Group = null;
-            if( !s_loadedHistoryRecord.TryGetValue(groupName, out Group) )
+            string key = string.Format("{0}-{1}", poolName, groupName);
+            if( !s_loadedHistoryRecord.TryGetValue(key, out Group) )
             {
                 Group = new RecordGroup();
                 Group.poolName = poolName;
-                s_loadedHistoryRecord.Add(groupName, Group);
+                s_loadedHistoryRecord.Add(key, Group);
             }
             return Group;
         }
@@ -473,7 +491,7 @@ namespace PelnoTra
         static RecordGroup TryGetGroup( string groupName, string poolName = null )
         {
             RecordGroup Group = null;
-            s_loadedHistoryRecord.TryGetValue(groupName, out Group);
+            s_loadedHistoryRecord.TryGetValue(string.Format("{0}-{1}", poolName, groupName), out Group);
             return Group;
         }
 
