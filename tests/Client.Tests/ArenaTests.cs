@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Common;
 using Locale;
 using Network.Messages;
@@ -229,6 +230,25 @@ namespace Client.Tests
             Assert.Equal(TextManager.GetText_S(TextDef.CrossArena_Title6), CrossServerArenaManager.GetArenaDesc(6000));
             Assert.Equal(string.Empty, CrossServerArenaManager.GetArenaDesc(-1));
             Assert.Equal(new List<int> { 9001, 9002 }, CrossServerArenaManager.Instance.CaptureBuffID);
+        }
+
+        [Fact]
+        public void ArenaTitleRowWithOneValueIsSkipped()
+        {
+            FieldInfo cache = typeof(CrossServerArenaManager).GetField("arenaStageData", BindingFlags.NonPublic | BindingFlags.Static);
+            Database.GlobalSetup setup = Database.GlobalSetup.Get("arena_Title");
+            Database.TableValue shipped = setup.setpara;
+            setup.setpara = Database.TableValue.Parse("0|1,300,100|2");
+            cache.SetValue(null, null);
+            try
+            {
+                Assert.Equal(TextManager.GetText_S(TextDef.CrossArena_Title2), CrossServerArenaManager.GetArenaDesc(150));
+            }
+            finally
+            {
+                setup.setpara = shipped;
+                cache.SetValue(null, null);
+            }
         }
 
         [Fact]
