@@ -230,7 +230,8 @@ public class TeamManager : Singleton<TeamManager>
             m_nearbyTeams = null;
             m_onNearbyPlayerChanged = null;
             m_onTeamMemberChanged = null;
-            // m_joinTeamTime and m_inviteQueue are not cleared here.
+            // m_joinTeamTime is not cleared here.
+            m_inviteQueue.Clear();
             m_lastInvitesTime.Clear();
             UnRegistMsgProcessor();
             m_isInit = false;

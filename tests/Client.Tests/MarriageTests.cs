@@ -227,6 +227,21 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void BookingCountsOnItsOwnDay()
+        {
+            EngagementCell cell = MyCellNow();
+            cell.m_weddingID += 86400;
+            Receive(new GS2U_MarriageEngagementList_Ack { m_engagementList = new List<EngagementCell> { cell } });
+            Receive(new GS2U_MarriageWeddingFlower_Ack());
+
+            Assert.True(Find<MainPanel>().m_mainLeft.transform.FindChild("Invitation").gameObject.activeSelf);
+            Assert.False(m_manager.IsMyWeddingTime);
+            Assert.False(Playing("wedding/ef_flower01"));
+            m_manager.listEngagementCell[0].m_weddingID = (uint) (MarriageManager.GetTodayStartSecond - 86400 + 12);
+            Assert.Null(m_manager.GetMyEngagementCell());
+        }
+
+        [Fact]
         public void CoupleEventShowsProgressPromptsResultAndAnswersTheInvite()
         {
             Receive(new GS2U_MarriageFastrackInfo_Sync { m_modType = 1, m_progress = 40, m_timeLeft = 300 });

@@ -78,13 +78,12 @@ namespace Marriage
             {
                 if ((this.listEngagementCell[i].m_inviteeRoleID == baseProp) || (this.listEngagementCell[i].m_suitorRoleID == baseProp))
                 {
-                    // The cell is kept only while today's slot has not yet ended. The end time is
-                    // added to today's start, so a booking for a later day is compared against
-                    // today's window.
+                    // The cell is kept only while its slot has not yet ended. The end time is
+                    // added to the booking's own day, its wedding ID less the slot.
                     Database.WeddingTime time = Database.WeddingTime.Get(((int) this.listEngagementCell[i].m_weddingID) % 100);
                     // The comparison is inclusive, so the cell still counts at exactly the end
                     // second.
-                    if (((ulong) ((long) GetTodayStartSecond + time.end_time.totalSecond)) >= GameTime.GetCurTime)
+                    if (((ulong) ((long) (this.listEngagementCell[i].m_weddingID - (this.listEngagementCell[i].m_weddingID % 100)) + time.end_time.totalSecond)) >= GameTime.GetCurTime)
                     {
                         return this.listEngagementCell[i];
                     }
@@ -100,13 +99,13 @@ namespace Marriage
                 return null;
             }
             ulong curTime = GameTime.GetCurTime;
-            ulong todayStartSecond = GetTodayStartSecond;
             for (int i = 0; i < this.listEngagementCell.Count; i++)
             {
                 Database.WeddingTime time = Database.WeddingTime.Get(((int) this.listEngagementCell[i].m_weddingID) % 100);
+                ulong dayStartSecond = this.listEngagementCell[i].m_weddingID - (this.listEngagementCell[i].m_weddingID % 100);
                 // The start is inclusive and the end is exclusive. Cells are checked in list
                 // order, and the first one whose slot covers now is returned.
-                if ((curTime >= ((ulong) ((long) todayStartSecond + time.start_time.totalSecond))) && (curTime < ((ulong) ((long) todayStartSecond + time.end_time.totalSecond))))
+                if ((curTime >= ((ulong) ((long) dayStartSecond + time.start_time.totalSecond))) && (curTime < ((ulong) ((long) dayStartSecond + time.end_time.totalSecond))))
                 {
                     return this.listEngagementCell[i];
                 }
@@ -261,7 +260,7 @@ namespace Marriage
             if ((panel3 != null) && (panel3.m_mainLeft != null))
             {
                 // The invitation button shows only while the player has a booking whose slot
-                // hasn't ended today.
+                // hasn't ended yet.
                 panel3.m_mainLeft.SetBtnInvitation(this.GetMyEngagementCell() != null);
             }
         }
@@ -429,11 +428,11 @@ namespace Marriage
                     return false;
                 }
                 Database.WeddingTime time = Database.WeddingTime.Get(((int) cell.m_weddingID) % 100);
-                ulong todayStartSecond = GetTodayStartSecond;
+                ulong dayStartSecond = cell.m_weddingID - (cell.m_weddingID % 100);
                 ulong curTime = GameTime.GetCurTime;
                 // Both bounds are inclusive here, unlike GetNowEngagementCell, which drops the end
                 // second.
-                if ((((ulong) ((long) todayStartSecond + time.start_time.totalSecond)) > curTime) || (((ulong) ((long) todayStartSecond + time.end_time.totalSecond)) < curTime))
+                if ((((ulong) ((long) dayStartSecond + time.start_time.totalSecond)) > curTime) || (((ulong) ((long) dayStartSecond + time.end_time.totalSecond)) < curTime))
                 {
                     return false;
                 }
